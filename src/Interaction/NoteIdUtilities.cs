@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Melanchall.DryWetMidi.Common;
+using Melanchall.DryWetMidi.Core;
+
+namespace Melanchall.DryWetMidi.Interaction;
+
+public static class NoteIdUtilities
+{
+	private static readonly IntPtr NativeMethodInfoPtr_GetNoteId_Public_Static_NoteId_Note_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetNoteId_Public_Static_NoteId_NoteEvent_0;
+
+	/// <summary>
+	/// A zero result pointer maps to null rather than to an empty wrapper.
+	/// </summary>
+	public unsafe static NoteId GetNoteId(this Note note)
+	{
+		IntPtr* intPtr = stackalloc IntPtr[1];
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(note);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNoteId_Public_Static_NoteId_Note_0, IntPtr.Zero, (void**)intPtr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (result == IntPtr.Zero) ? null : new NoteId(result);
+	}
+
+	/// <summary>
+	/// Same as the Note overload, but built from a single note event; the result may be null.
+	/// </summary>
+	public unsafe static NoteId GetNoteId(this NoteEvent noteEvent)
+	{
+		IntPtr* intPtr = stackalloc IntPtr[1];
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(noteEvent);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNoteId_Public_Static_NoteId_NoteEvent_0, IntPtr.Zero, (void**)intPtr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (result == IntPtr.Zero) ? null : new NoteId(result);
+	}
+}

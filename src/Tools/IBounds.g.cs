@@ -1,0 +1,29 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+namespace Melanchall.DryWetMidi.Tools
+{
+    [SuppressMessage("ReSharper", "UseIndexFromEndExpression")]
+    [SuppressMessage("ReSharper", "RedundantBaseConstructorCall")]
+    [SuppressMessage("ReSharper", "InconsistentNaming")]
+    [SuppressMessage("ReSharper", "IdentifierTypo")]
+    public class IBounds : Il2CppObjectBase
+    {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBounds_Public_Abstract_Virtual_New_Tuple_2_Int64_Int64_Int64_TempoMap_0;
+        static IBounds()
+        {
+            Il2CppClassPointerStore<IBounds>.NativeClassPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Tools", "IBounds");
+            NativeMethodInfoPtr_GetBounds_Public_Abstract_Virtual_New_Tuple_2_Int64_Int64_Int64_TempoMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBounds>.NativeClassPtr, 100663951);
+        }
+        
+        public IBounds(IntPtr pointer) : base(pointer)
+        {
+        }
+        
+#pragma warning disable CA1707
+    }
+#pragma warning restore CA1707
+}

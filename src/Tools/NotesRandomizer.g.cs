@@ -1,0 +1,39 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+namespace Melanchall.DryWetMidi.Tools
+{
+    // Melanchall.DryWetMidi.Tools.NotesRandomizer
+    [SuppressMessage("ReSharper", "UseIndexFromEndExpression")]
+    [SuppressMessage("ReSharper", "RedundantBaseConstructorCall")]
+    [SuppressMessage("ReSharper", "InconsistentNaming")]
+    [SuppressMessage("ReSharper", "IdentifierTypo")]
+    public sealed class NotesRandomizer : LengthedObjectsRandomizer<Melanchall.DryWetMidi.Interaction.Note, NotesRandomizingSettings>
+    {
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        public unsafe NotesRandomizer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NotesRandomizer>.NativeClassPtr))
+        {
+            System.IntPtr exc;
+            System.IntPtr* native__message = null;
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) native__message, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        
+        static NotesRandomizer()
+        {
+            Il2CppClassPointerStore<NotesRandomizer>.NativeClassPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Tools", "NotesRandomizer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NotesRandomizer>.NativeClassPtr);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NotesRandomizer>.NativeClassPtr, 100663965);
+        }
+        
+        public unsafe NotesRandomizer(System.IntPtr pointer) : base(pointer)
+        {
+        }
+        
+#pragma warning disable CA1707
+    }
+#pragma warning restore CA1707
+}
