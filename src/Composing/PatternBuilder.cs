@@ -22,7 +22,7 @@ namespace Melanchall.DryWetMidi.Composing
         {
             var intPtr = IntPtr.Zero;
             void** ptr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -36,7 +36,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(pattern);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Pattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Pattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -603,7 +603,7 @@ namespace Melanchall.DryWetMidi.Composing
                 var __this = this;
                 var intPtr = IntPtr.Zero;
                 void** ptr = null;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Velocity_Public_SevenBitNumber_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Velocity_Public_SevenBitNumber_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native getter's SevenBitNumber comes back boxed and is unboxed and copied
                 // out. Only a getter is exposed here.
@@ -620,7 +620,7 @@ namespace Melanchall.DryWetMidi.Composing
                 void** ptr = null;
                 // Unlike the backing-field property, this runs the native getter, so any logic in
                 // that getter applies.
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoteLength_Public_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoteLength_Public_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return (intPtr2 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Interaction.ITimeSpan(intPtr2);
             }
@@ -632,7 +632,7 @@ namespace Melanchall.DryWetMidi.Composing
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The native setter returns nothing, so its result is discarded. The exception
                 // check still runs, so a rejected value throws here.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_NoteLength_Private_Void_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_NoteLength_Private_Void_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -644,7 +644,7 @@ namespace Melanchall.DryWetMidi.Composing
                 var __this = this;
                 var intPtr = IntPtr.Zero;
                 void** ptr = null;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Step_Public_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Step_Public_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Runs the native Step getter. A zero result becomes null.
                 return (intPtr2 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Interaction.ITimeSpan(intPtr2);
@@ -655,7 +655,7 @@ namespace Melanchall.DryWetMidi.Composing
                 var intPtr = IntPtr.Zero;
                 var ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Step_Private_Void_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Step_Private_Void_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -667,7 +667,7 @@ namespace Melanchall.DryWetMidi.Composing
                 var __this = this;
                 var intPtr = IntPtr.Zero;
                 void** ptr = null;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Octave_Public_Octave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Octave_Public_Octave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return (intPtr2 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.MusicTheory.Octave(intPtr2);
             }
@@ -679,7 +679,7 @@ namespace Melanchall.DryWetMidi.Composing
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The octave proxy's pointer goes in the single argument slot for the native
                 // setter.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Octave_Private_Void_Octave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Octave_Private_Void_Octave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -691,7 +691,7 @@ namespace Melanchall.DryWetMidi.Composing
                 var __this = this;
                 var intPtr = IntPtr.Zero;
                 void** ptr = null;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RootNote_Public_Note_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RootNote_Public_Note_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return (intPtr2 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.MusicTheory.Note(intPtr2);
             }
@@ -703,7 +703,7 @@ namespace Melanchall.DryWetMidi.Composing
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The native setter runs, so any validation it performs on the note applies. A
                 // native rejection is rethrown as a managed exception.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RootNote_Private_Void_Note_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RootNote_Private_Void_Note_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -719,7 +719,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(interval);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Note_Public_PatternBuilder_Interval_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Note_Public_PatternBuilder_Interval_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -736,7 +736,7 @@ namespace Melanchall.DryWetMidi.Composing
             var ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(interval);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(length);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Note_Public_PatternBuilder_Interval_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Note_Public_PatternBuilder_Interval_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -752,7 +752,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(note);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Note_Public_PatternBuilder_Note_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Note_Public_PatternBuilder_Note_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -768,7 +768,7 @@ namespace Melanchall.DryWetMidi.Composing
             var ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(note);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(length);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Note_Public_PatternBuilder_Note_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Note_Public_PatternBuilder_Note_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -783,7 +783,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(chord);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_Chord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_Chord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -800,7 +800,7 @@ namespace Melanchall.DryWetMidi.Composing
             var ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(chord);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(octave);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_Chord_Octave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_Chord_Octave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -817,7 +817,7 @@ namespace Melanchall.DryWetMidi.Composing
             var ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(chord);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(length);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_Chord_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_Chord_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -832,7 +832,7 @@ namespace Melanchall.DryWetMidi.Composing
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(chord);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(octave);
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(length);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_Chord_Octave_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_Chord_Octave_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -849,7 +849,7 @@ namespace Melanchall.DryWetMidi.Composing
             var ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(intervals);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(rootNote);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_IEnumerable_1_Interval_Note_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_IEnumerable_1_Interval_Note_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -864,7 +864,7 @@ namespace Melanchall.DryWetMidi.Composing
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(interval);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(rootNote);
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(length);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_IEnumerable_1_Interval_Note_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_IEnumerable_1_Interval_Note_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -879,7 +879,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(noteNames);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_IEnumerable_1_NoteName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_IEnumerable_1_NoteName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -892,7 +892,7 @@ namespace Melanchall.DryWetMidi.Composing
             var ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(noteNames);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(length);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_IEnumerable_1_NoteName_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_IEnumerable_1_NoteName_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -907,7 +907,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(notes);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_IEnumerable_1_Note_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_IEnumerable_1_Note_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -923,7 +923,7 @@ namespace Melanchall.DryWetMidi.Composing
             var ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(notes);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(length);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_IEnumerable_1_Note_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Chord_Public_PatternBuilder_IEnumerable_1_Note_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -939,7 +939,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(pattern);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pattern_Public_PatternBuilder_Pattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pattern_Public_PatternBuilder_Pattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -955,7 +955,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(anchor);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Anchor_Public_PatternBuilder_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Anchor_Public_PatternBuilder_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -970,7 +970,7 @@ namespace Melanchall.DryWetMidi.Composing
             var __this = this;
             var intPtr = IntPtr.Zero;
             void** ptr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Anchor_Public_PatternBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Anchor_Public_PatternBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -985,7 +985,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(anchor);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToFirstAnchor_Public_PatternBuilder_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToFirstAnchor_Public_PatternBuilder_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -996,7 +996,7 @@ namespace Melanchall.DryWetMidi.Composing
             var __this = this;
             var intPtr = IntPtr.Zero;
             void** ptr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToFirstAnchor_Public_PatternBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToFirstAnchor_Public_PatternBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1011,7 +1011,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(anchor);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToLastAnchor_Public_PatternBuilder_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToLastAnchor_Public_PatternBuilder_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1022,7 +1022,7 @@ namespace Melanchall.DryWetMidi.Composing
             var __this = this;
             var intPtr = IntPtr.Zero;
             void** ptr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToLastAnchor_Public_PatternBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToLastAnchor_Public_PatternBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1038,7 +1038,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(step);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StepForward_Public_PatternBuilder_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StepForward_Public_PatternBuilder_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1049,7 +1049,7 @@ namespace Melanchall.DryWetMidi.Composing
             var __this = this;
             var intPtr = IntPtr.Zero;
             void** ptr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StepForward_Public_PatternBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StepForward_Public_PatternBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1064,7 +1064,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(step);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StepBack_Public_PatternBuilder_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StepBack_Public_PatternBuilder_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1075,7 +1075,7 @@ namespace Melanchall.DryWetMidi.Composing
             var __this = this;
             var intPtr = IntPtr.Zero;
             void** ptr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StepBack_Public_PatternBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StepBack_Public_PatternBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1090,7 +1090,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(time);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToTime_Public_PatternBuilder_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToTime_Public_PatternBuilder_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1101,7 +1101,7 @@ namespace Melanchall.DryWetMidi.Composing
             var __this = this;
             var intPtr = IntPtr.Zero;
             void** ptr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToPreviousTime_Public_PatternBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToPreviousTime_Public_PatternBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1116,7 +1116,7 @@ namespace Melanchall.DryWetMidi.Composing
             var __this = this;
             var intPtr = IntPtr.Zero;
             void** ptr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Repeat_Public_PatternBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Repeat_Public_PatternBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1128,7 +1128,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(text);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Lyrics_Public_PatternBuilder_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Lyrics_Public_PatternBuilder_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1140,7 +1140,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(marker);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marker_Public_PatternBuilder_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marker_Public_PatternBuilder_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1153,7 +1153,7 @@ namespace Melanchall.DryWetMidi.Composing
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(rootNote);
             // Calls the native SetRootNote, which returns a builder so calls can be chained.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRootNote_Public_PatternBuilder_Note_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRootNote_Public_PatternBuilder_Note_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1167,7 +1167,7 @@ namespace Melanchall.DryWetMidi.Composing
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(length);
             // Chained setter: it returns a builder proxy, unlike the NoteLength property setter,
             // which returns nothing.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNoteLength_Public_PatternBuilder_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNoteLength_Public_PatternBuilder_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1180,7 +1180,7 @@ namespace Melanchall.DryWetMidi.Composing
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(step);
             // Chained form of the Step setter. The step goes in the single slot.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStep_Public_PatternBuilder_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStep_Public_PatternBuilder_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1193,7 +1193,7 @@ namespace Melanchall.DryWetMidi.Composing
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(octave);
             // Chained form of the Octave setter.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetOctave_Public_PatternBuilder_Octave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetOctave_Public_PatternBuilder_Octave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1204,7 +1204,7 @@ namespace Melanchall.DryWetMidi.Composing
             var __this = this;
             var intPtr = IntPtr.Zero;
             void** ptr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Build_Public_Pattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Build_Public_Pattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             // Returns a Pattern proxy instead of a builder. A zero native result becomes null.
@@ -1219,7 +1219,7 @@ namespace Melanchall.DryWetMidi.Composing
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(pattern);
             // The pattern's pointer goes in the single slot. Uses its own handle, separate from
             // Pattern(pattern).
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplayPattern_Public_PatternBuilder_Pattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplayPattern_Public_PatternBuilder_Pattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1233,7 +1233,7 @@ namespace Melanchall.DryWetMidi.Composing
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(patternAction);
             // The native handle is marked private, but this wrapper is public, so actions can be
             // added without going through the typed builder methods.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAction_Private_PatternBuilder_IPatternAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAction_Private_PatternBuilder_IPatternAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero) ? null : new Melanchall.DryWetMidi.Composing.PatternBuilder(intPtr3);
@@ -1245,7 +1245,7 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(anchor);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnchorCounter_Private_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnchorCounter_Private_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The int result comes back boxed and is unboxed only after the exception check, since
             // a thrown call returns nothing to unbox.
@@ -1260,7 +1260,7 @@ namespace Melanchall.DryWetMidi.Composing
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(anchor);
             // The native method returns nothing, so the returned pointer is ignored. A native
             // exception is the only result that reaches the caller.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAnchorsCounters_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAnchorsCounters_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

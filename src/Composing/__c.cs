@@ -96,7 +96,7 @@ namespace Melanchall.DryWetMidi.Composing
                 
                 var intPtr = IntPtr.Zero;
                 void** ptr = null;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -106,7 +106,7 @@ namespace Melanchall.DryWetMidi.Composing
                 var intPtr = IntPtr.Zero;
                 var ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(i);
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Chord_b__57_0_Internal_Boolean_Interval_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Chord_b__57_0_Internal_Boolean_Interval_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // A bool result comes back boxed and is unboxed in place. The exception check has
                 // to come first, because when the native call throws there is no boxed result to

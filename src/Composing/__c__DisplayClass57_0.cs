@@ -71,7 +71,7 @@ namespace Melanchall.DryWetMidi.Composing
                 
                 var intPtr = IntPtr.Zero;
                 void** ptr = null;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -81,7 +81,7 @@ namespace Melanchall.DryWetMidi.Composing
                 var intPtr = IntPtr.Zero;
                 var ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(i);
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Chord_b__1_Internal_Note_Interval_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, ref intPtr);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Chord_b__1_Internal_Note_Interval_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 var intPtr3 = intPtr2;
                 // A zero return becomes null rather than a proxy around a zero pointer.

@@ -21,7 +21,7 @@ public sealed class DecodeTextCallback : Il2CppSystem.MulticastDelegate
 		IntPtr ex = IntPtr.Zero;
 		// For a multicast delegate, the result comes from whatever the native Invoke returns; this
 		// wrapper does no combining of its own.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(DecodeTextCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_String_Il2CppStructArray_1_Byte_ReadingSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(DecodeTextCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_String_Il2CppStructArray_1_Byte_ReadingSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// A zero native string result comes back from the conversion as whatever
 		// Il2CppStringToManaged yields for zero.
@@ -41,7 +41,7 @@ public sealed class DecodeTextCallback : Il2CppSystem.MulticastDelegate
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(@object);
 		IntPtr ex = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DecodeTextCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Il2CppStructArray_1_Byte_ReadingSettings_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DecodeTextCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Il2CppStructArray_1_Byte_ReadingSettings_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		IntPtr pointer = intPtr;
 		// A zero handle is returned as null rather than wrapped.
@@ -54,7 +54,7 @@ public sealed class DecodeTextCallback : Il2CppSystem.MulticastDelegate
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 		IntPtr ex = IntPtr.Zero;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(DecodeTextCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_String_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(DecodeTextCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_String_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return IL2CPP.Il2CppStringToManaged(value);
 	}

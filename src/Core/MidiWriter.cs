@@ -60,7 +60,7 @@ public sealed class MidiWriter : Il2CppSystem.Object
 		// native constructor.
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(MidiWriter.NativeMethodInfoPtr__ctor_Public_Void_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(MidiWriter.NativeMethodInfoPtr__ctor_Public_Void_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		// A native exception is captured into ex and rethrown here as a managed exception, so
 		// failures never pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -72,7 +72,7 @@ public sealed class MidiWriter : Il2CppSystem.Object
 		// argument setup.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(MidiWriter.NativeMethodInfoPtr_Flush_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(MidiWriter.NativeMethodInfoPtr_Flush_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -82,7 +82,7 @@ public sealed class MidiWriter : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(bytes);
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(MidiWriter.NativeMethodInfoPtr_WriteBytes_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(MidiWriter.NativeMethodInfoPtr_WriteBytes_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -93,7 +93,7 @@ public sealed class MidiWriter : Il2CppSystem.Object
 		// The managed string is converted to a new native string before the call.
 		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(value);
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(MidiWriter.NativeMethodInfoPtr_WriteString_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(MidiWriter.NativeMethodInfoPtr_WriteString_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -103,7 +103,7 @@ public sealed class MidiWriter : Il2CppSystem.Object
 		IntPtr ex = IntPtr.Zero;
 		// Calls the native public Dispose; repeated calls and any disposed-state checks are
 		// handled natively.
-		IL2CPP.il2cpp_runtime_invoke(MidiWriter.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(MidiWriter.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

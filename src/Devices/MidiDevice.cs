@@ -23,7 +23,7 @@ public class MidiDevice : Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		// num receives a pointer to any native exception. The next line turns a non-zero value
 		// into a managed throw, so a native failure never passes silently.
-		IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_add_ErrorOccurred_Public_Void_EventHandler_1_ErrorOccurredEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_add_ErrorOccurred_Public_Void_EventHandler_1_ErrorOccurredEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -33,7 +33,7 @@ public class MidiDevice : Object
 		nint num = 0;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_remove_ErrorOccurred_Public_Void_EventHandler_1_ErrorOccurredEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_remove_ErrorOccurred_Public_Void_EventHandler_1_ErrorOccurredEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -44,7 +44,7 @@ public class MidiDevice : Object
 		void** ptr = null;
 		// The method is looked up on the object's runtime class so that a native subclass override
 		// runs rather than the base finalizer.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MidiDevice.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MidiDevice.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -55,7 +55,7 @@ public class MidiDevice : Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = 0;
 			void** ptr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_get_Id_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_get_Id_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native call returns the int boxed. It must be unboxed and read as exactly an
 			// int, or the bytes are misread.
@@ -70,7 +70,7 @@ public class MidiDevice : Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = 0;
 			void** ptr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_get_Name_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_get_Name_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(num2);
 		}
@@ -82,7 +82,7 @@ public class MidiDevice : Object
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 			// The native setter is private. This public wrapper still calls it, so Name can be
 			// changed from outside the native class.
-			IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_set_Name_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_set_Name_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -94,7 +94,7 @@ public class MidiDevice : Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = 0;
 			void** ptr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_get_DriverManufacturer_Public_Manufacturer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_get_DriverManufacturer_Public_Manufacturer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The struct is copied out of the boxed result. Manufacturer must have the same size
 			// and layout as the native type.
@@ -109,7 +109,7 @@ public class MidiDevice : Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = 0;
 			void** ptr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_get_ProductIdentifier_Public_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_get_ProductIdentifier_Public_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(ushort*)(IL2CPP.il2cpp_object_unbox(num2));
 		}
@@ -122,7 +122,7 @@ public class MidiDevice : Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = 0;
 			void** ptr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_get_DriverVersion_Public_Version_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_get_DriverVersion_Public_Version_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint pointer = num2;
 			Version version;
@@ -144,7 +144,7 @@ public class MidiDevice : Object
 			nint num = 0;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_set_DriverVersion_Private_Void_Version_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_set_DriverVersion_Private_Void_Version_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -154,7 +154,7 @@ public class MidiDevice : Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = 0;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_EnsureDeviceIsNotDisposed_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_EnsureDeviceIsNotDisposed_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -164,7 +164,7 @@ public class MidiDevice : Object
 		nint num = 0;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
-		IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_OnError_Protected_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_OnError_Protected_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -181,7 +181,7 @@ public class MidiDevice : Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(memoryStream);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(bytes);
 		// The method is static, so zero is passed as the instance.
-		IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_WriteBytesToStream_Protected_Static_Void_MemoryStream_Il2CppStructArray_1_Byte_0, (nint)0, ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_WriteBytesToStream_Protected_Static_Void_MemoryStream_Il2CppStructArray_1_Byte_0, (nint)0, ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -192,7 +192,7 @@ public class MidiDevice : Object
 		void** ptr = null;
 		// The method is abstract in the native base. Virtual lookup is required, because only a
 		// concrete subclass provides a body.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MidiDevice.NativeMethodInfoPtr_GetHandle_Internal_Abstract_Virtual_New_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MidiDevice.NativeMethodInfoPtr_GetHandle_Internal_Abstract_Virtual_New_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The handle is returned boxed and unboxed to a pointer-sized value.
 		return *(nint*)(IL2CPP.il2cpp_object_unbox(num2));
@@ -204,7 +204,7 @@ public class MidiDevice : Object
 		nint num = 0;
 		void** ptr = null;
 		// Virtual dispatch lets a native subclass supply its own text.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MidiDevice.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MidiDevice.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return IL2CPP.Il2CppStringToManaged(num2);
 	}
@@ -216,7 +216,7 @@ public class MidiDevice : Object
 		void** ptr = null;
 		// The native Dispose is final, so a direct call reaches the same body as a virtual one
 		// would.
-		IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(MidiDevice.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -45,7 +45,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr__ctor_Internal_Void_IEnumerable_1_TObject_0;
 		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 		// A native exception is stored in intPtr instead of unwinding, and this call rethrows it
 		// on the managed side; dropping it would hide failures from the native code.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -61,7 +61,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_Add_Public_Void_IEnumerable_1_TObject_0;
 		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -79,7 +79,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_Add_Public_Void_Il2CppArrayBase_1_TObject_0;
 		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -91,7 +91,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_Remove_Public_Void_IEnumerable_1_TObject_0;
 		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -109,7 +109,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_Remove_Public_Void_Il2CppArrayBase_1_TObject_0;
 		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -121,7 +121,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_RemoveAll_Public_Void_Predicate_1_TObject_0;
 		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -133,7 +133,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_Clear_Public_Void_0;
 		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -147,7 +147,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// The method is resolved against the runtime class of this object, so an override in a
 		// native subclass runs instead of the base body named by the stored pointer.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), reference), val, ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), reference), val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -161,7 +161,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Resolved through the runtime class of this object, so a native subclass override of the
 		// removal hook is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), reference), val, ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), reference), val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -174,7 +174,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Dispatch goes through the object's runtime class, so a native subclass may supply its
 		// own enumerator.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), reference), val, ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), reference), val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero return means the native side returned null, and null is passed on rather than a
 		// wrapper around a zero pointer.
@@ -267,7 +267,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 			IntPtr reference = TimedObjectsCollection<TObject>.__c.NativeMethodInfoPtr__ctor_Public_Void_0;
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -380,7 +380,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 			IntPtr reference = TimedObjectsCollection<TObject>.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0;
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

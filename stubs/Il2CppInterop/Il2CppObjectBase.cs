@@ -1,0 +1,18 @@
+// Stand-in for Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase (Il2CppInterop.Runtime): the root of every
+// wrapper; it holds the native object's pointer.
+using System;
+
+namespace Il2CppInterop.Runtime.InteropTypes;
+
+public class Il2CppObjectBase
+{
+    public IntPtr Pointer { get; }
+
+    public Il2CppObjectBase(IntPtr pointer)
+    {
+        Pointer = pointer;
+    }
+
+    /// <summary>A wrapper of another type over the same native object.</summary>
+    public T Cast<T>() where T : Il2CppObjectBase => (T)Activator.CreateInstance(typeof(T), Pointer);
+}

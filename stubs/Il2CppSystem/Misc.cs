@@ -1,0 +1,73 @@
+// Stand-in for the game's corlib wrappers in Il2CppSystem.IO, .Reflection, .Runtime.Serialization, .Text and
+// .Diagnostics: each class wraps a native object's pointer; MethodInfo closes generic methods in the host.
+using System;
+using Host;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppSystem.IO
+{
+    public class Stream : Object
+    {
+        public Stream(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class MemoryStream : Stream
+    {
+        public MemoryStream(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class BinaryWriter : Object
+    {
+        public BinaryWriter(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Reflection
+{
+    public class MethodInfo : Object
+    {
+        public MethodInfo(IntPtr pointer) : base(pointer) { }
+
+        public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)
+        {
+            var classes = new IntPtr[typeArguments.Length];
+            for (var i = 0; i < classes.Length; i++)
+                classes[i] = NativeRuntime.GetClassFromType(typeArguments[i].TypeHandle.value);
+            return new MethodInfo(NativeRuntime.MakeGenericMethod(Pointer, classes));
+        }
+    }
+
+    public class FieldInfo : Object
+    {
+        public FieldInfo(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Runtime.Serialization
+{
+    public class SerializationInfo : Object
+    {
+        public SerializationInfo(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class StreamingContext : Object
+    {
+        public StreamingContext(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Text
+{
+    public class Encoding : Object
+    {
+        public Encoding(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Diagnostics
+{
+    public class Stopwatch : Object
+    {
+        public Stopwatch(IntPtr pointer) : base(pointer) { }
+    }
+}

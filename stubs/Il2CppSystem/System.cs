@@ -1,0 +1,176 @@
+// Stand-in for the game's corlib wrappers in namespace Il2CppSystem (generated per game, served by no registry):
+// each class wraps a native object's pointer; the few members src calls work over the stand-in host.
+using System;
+using Host;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppSystem;
+
+public class Object : Il2CppObjectBase
+{
+    public Object(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    protected Object()
+        : base(IntPtr.Zero)
+    {
+    }
+
+    /// <summary>The corlib's Equals: the same native object.</summary>
+    public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+}
+
+public struct RuntimeTypeHandle
+{
+    public IntPtr value;
+}
+
+public class Type : Object
+{
+    public Type(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public static Type internal_from_handle(IntPtr handle) => new Type(NativeRuntime.GetTypeObject(handle));
+
+    public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = NativeRuntime.GetTypeOfTypeObject(Pointer) };
+
+    public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
+    {
+        var classes = new IntPtr[typeArguments.Length];
+        for (var i = 0; i < classes.Length; i++)
+            classes[i] = NativeRuntime.GetClassFromType(typeArguments[i].TypeHandle.value);
+        var definition = NativeRuntime.GetClassFromType(TypeHandle.value);
+        return internal_from_handle(NativeRuntime.GetClassType(NativeRuntime.MakeGenericClass(definition, classes)));
+    }
+}
+
+public class Delegate : Object
+{
+    public Delegate(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public static Delegate Combine(Delegate a, Delegate b) => Wrap(NativeRuntime.CombineDelegates(IL2CPP.Il2CppObjectBaseToPtr(a), IL2CPP.Il2CppObjectBaseToPtr(b)));
+
+    public static Delegate Remove(Delegate source, Delegate value) => Wrap(NativeRuntime.RemoveDelegate(IL2CPP.Il2CppObjectBaseToPtr(source), IL2CPP.Il2CppObjectBaseToPtr(value)));
+
+    private static Delegate Wrap(IntPtr pointer) => pointer == IntPtr.Zero ? null : new Delegate(pointer);
+}
+
+public class MulticastDelegate : Delegate
+{
+    public MulticastDelegate(IntPtr pointer) : base(pointer) { }
+}
+
+public sealed class Func<TResult> : MulticastDelegate
+{
+    public Func(IntPtr pointer) : base(pointer) { }
+}
+
+public sealed class Func<T, TResult> : MulticastDelegate
+{
+    public Func(IntPtr pointer) : base(pointer) { }
+}
+
+public sealed class Func<T1, T2, TResult> : MulticastDelegate
+{
+    public Func(IntPtr pointer) : base(pointer) { }
+}
+
+public sealed class Func<T1, T2, T3, TResult> : MulticastDelegate
+{
+    public Func(IntPtr pointer) : base(pointer) { }
+}
+
+public sealed class Action<T> : MulticastDelegate
+{
+    public Action(IntPtr pointer) : base(pointer) { }
+}
+
+public sealed class Action<T1, T2, T3> : MulticastDelegate
+{
+    public Action(IntPtr pointer) : base(pointer) { }
+}
+
+public sealed class Predicate<T> : MulticastDelegate
+{
+    public Predicate(IntPtr pointer) : base(pointer) { }
+}
+
+public sealed class Comparison<T> : MulticastDelegate
+{
+    public Comparison(IntPtr pointer) : base(pointer) { }
+}
+
+public sealed class EventHandler : MulticastDelegate
+{
+    public EventHandler(IntPtr pointer) : base(pointer) { }
+}
+
+public sealed class EventHandler<TEventArgs> : MulticastDelegate
+{
+    public EventHandler(IntPtr pointer) : base(pointer) { }
+}
+
+public sealed class AsyncCallback : MulticastDelegate
+{
+    public AsyncCallback(IntPtr pointer) : base(pointer) { }
+}
+
+public class IAsyncResult : Object
+{
+    public IAsyncResult(IntPtr pointer) : base(pointer) { }
+}
+
+public class EventArgs : Object
+{
+    public EventArgs(IntPtr pointer) : base(pointer) { }
+}
+
+public class Exception : Object
+{
+    public Exception(IntPtr pointer) : base(pointer) { }
+
+    public virtual void GetObjectData(Runtime.Serialization.SerializationInfo info, Runtime.Serialization.StreamingContext context)
+    {
+    }
+}
+
+public class Attribute : Object
+{
+    public Attribute(IntPtr pointer) : base(pointer) { }
+}
+
+public class Random : Object
+{
+    public Random(IntPtr pointer) : base(pointer) { }
+}
+
+public class Version : Object
+{
+    public Version(IntPtr pointer) : base(pointer) { }
+}
+
+/// <summary>A boxed nullable value, as the host hands it over.</summary>
+public class Nullable<T> : Object
+{
+    public Nullable(IntPtr pointer) : base(pointer) { }
+}
+
+public class Tuple<T1, T2> : Object
+{
+    public Tuple(IntPtr pointer) : base(pointer) { }
+}
+
+/// <summary>The native TimeSpan: its ticks, eight bytes.</summary>
+public struct TimeSpan
+{
+    private long _ticks;
+}
