@@ -15,7 +15,7 @@ namespace Host;
 /// </summary>
 public delegate IntPtr MethodBody(IntPtr instance, IntPtr arguments);
 
-public static unsafe class NativeRuntime
+public static unsafe partial class NativeRuntime
 {
     // Native objects start with the class pointer and the monitor, as IL2CPP lays them out.
     public const int HeaderSize = 16;

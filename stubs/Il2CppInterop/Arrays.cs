@@ -6,7 +6,7 @@ using Host;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public abstract unsafe class Il2CppArrayBase<T> : Il2CppObjectBase
+public abstract unsafe partial class Il2CppArrayBase<T> : Il2CppObjectBase
 {
     protected Il2CppArrayBase(IntPtr pointer)
         : base(pointer)
@@ -43,7 +43,7 @@ public abstract unsafe class Il2CppArrayBase<T> : Il2CppObjectBase
     }
 }
 
-public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T>
+public unsafe partial class Il2CppReferenceArray<T> : Il2CppArrayBase<T>
 {
     public Il2CppReferenceArray(IntPtr pointer)
         : base(pointer)
@@ -68,7 +68,7 @@ public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T>
     protected override T ReadElement(IntPtr address) => IL2CPP.PointerToValueGeneric<T>(address, true, false);
 }
 
-public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
+public unsafe partial class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
 {
     public Il2CppStructArray(IntPtr pointer)
         : base(pointer)
@@ -93,7 +93,7 @@ public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanage
     protected override T ReadElement(IntPtr address) => *(T*)address;
 }
 
-public class Il2CppStringArray : Il2CppReferenceArray<string>
+public partial class Il2CppStringArray : Il2CppReferenceArray<string>
 {
     public Il2CppStringArray(IntPtr pointer)
         : base(pointer)

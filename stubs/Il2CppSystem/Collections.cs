@@ -4,52 +4,52 @@ using System;
 
 namespace Il2CppSystem.Collections.Generic;
 
-public class IEnumerable<T> : Object
+public partial class IEnumerable<T> : Object
 {
     public IEnumerable(IntPtr pointer) : base(pointer) { }
 }
 
-public class IEnumerator<T> : Object
+public partial class IEnumerator<T> : Object
 {
     public IEnumerator(IntPtr pointer) : base(pointer) { }
 }
 
-public class ICollection<T> : Object
+public partial class ICollection<T> : Object
 {
     public ICollection(IntPtr pointer) : base(pointer) { }
 }
 
-public class IReadOnlyList<T> : Object
+public partial class IReadOnlyList<T> : Object
 {
     public IReadOnlyList(IntPtr pointer) : base(pointer) { }
 }
 
-public class List<T> : Object
+public partial class List<T> : Object
 {
     public List(IntPtr pointer) : base(pointer) { }
 }
 
-public class Queue<T> : Object
+public partial class Queue<T> : Object
 {
     public Queue(IntPtr pointer) : base(pointer) { }
 }
 
-public class Dictionary<TKey, TValue> : Object
+public partial class Dictionary<TKey, TValue> : Object
 {
     public Dictionary(IntPtr pointer) : base(pointer) { }
 
-    public sealed class ValueCollection : Object
+    public sealed partial class ValueCollection : Object
     {
         public ValueCollection(IntPtr pointer) : base(pointer) { }
 
-        public sealed class Enumerator : Object
+        public sealed partial class Enumerator : Object
         {
             public Enumerator(IntPtr pointer) : base(pointer) { }
         }
     }
 }
 
-public class KeyValuePair<TKey, TValue> : Object
+public partial class KeyValuePair<TKey, TValue> : Object
 {
     public KeyValuePair(IntPtr pointer) : base(pointer) { }
 }

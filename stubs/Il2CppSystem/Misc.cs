@@ -6,17 +6,17 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.IO
 {
-    public class Stream : Object
+    public partial class Stream : Object
     {
         public Stream(IntPtr pointer) : base(pointer) { }
     }
 
-    public class MemoryStream : Stream
+    public partial class MemoryStream : Stream
     {
         public MemoryStream(IntPtr pointer) : base(pointer) { }
     }
 
-    public class BinaryWriter : Object
+    public partial class BinaryWriter : Object
     {
         public BinaryWriter(IntPtr pointer) : base(pointer) { }
     }
@@ -24,7 +24,7 @@ namespace Il2CppSystem.IO
 
 namespace Il2CppSystem.Reflection
 {
-    public class MethodInfo : Object
+    public partial class MethodInfo : Object
     {
         public MethodInfo(IntPtr pointer) : base(pointer) { }
 
@@ -37,7 +37,7 @@ namespace Il2CppSystem.Reflection
         }
     }
 
-    public class FieldInfo : Object
+    public partial class FieldInfo : Object
     {
         public FieldInfo(IntPtr pointer) : base(pointer) { }
     }
@@ -45,12 +45,12 @@ namespace Il2CppSystem.Reflection
 
 namespace Il2CppSystem.Runtime.Serialization
 {
-    public class SerializationInfo : Object
+    public partial class SerializationInfo : Object
     {
         public SerializationInfo(IntPtr pointer) : base(pointer) { }
     }
 
-    public class StreamingContext : Object
+    public partial class StreamingContext : Object
     {
         public StreamingContext(IntPtr pointer) : base(pointer) { }
     }
@@ -58,7 +58,7 @@ namespace Il2CppSystem.Runtime.Serialization
 
 namespace Il2CppSystem.Text
 {
-    public class Encoding : Object
+    public partial class Encoding : Object
     {
         public Encoding(IntPtr pointer) : base(pointer) { }
     }
@@ -66,7 +66,7 @@ namespace Il2CppSystem.Text
 
 namespace Il2CppSystem.Diagnostics
 {
-    public class Stopwatch : Object
+    public partial class Stopwatch : Object
     {
         public Stopwatch(IntPtr pointer) : base(pointer) { }
     }

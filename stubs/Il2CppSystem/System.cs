@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem;
 
-public class Object : Il2CppObjectBase
+public partial class Object : Il2CppObjectBase
 {
     public Object(IntPtr pointer)
         : base(pointer)
@@ -29,7 +29,7 @@ public struct RuntimeTypeHandle
     public IntPtr value;
 }
 
-public class Type : Object
+public partial class Type : Object
 {
     public Type(IntPtr pointer)
         : base(pointer)
@@ -50,7 +50,7 @@ public class Type : Object
     }
 }
 
-public class Delegate : Object
+public partial class Delegate : Object
 {
     public Delegate(IntPtr pointer)
         : base(pointer)
@@ -64,77 +64,77 @@ public class Delegate : Object
     private static Delegate Wrap(IntPtr pointer) => pointer == IntPtr.Zero ? null : new Delegate(pointer);
 }
 
-public class MulticastDelegate : Delegate
+public partial class MulticastDelegate : Delegate
 {
     public MulticastDelegate(IntPtr pointer) : base(pointer) { }
 }
 
-public sealed class Func<TResult> : MulticastDelegate
+public sealed partial class Func<TResult> : MulticastDelegate
 {
     public Func(IntPtr pointer) : base(pointer) { }
 }
 
-public sealed class Func<T, TResult> : MulticastDelegate
+public sealed partial class Func<T, TResult> : MulticastDelegate
 {
     public Func(IntPtr pointer) : base(pointer) { }
 }
 
-public sealed class Func<T1, T2, TResult> : MulticastDelegate
+public sealed partial class Func<T1, T2, TResult> : MulticastDelegate
 {
     public Func(IntPtr pointer) : base(pointer) { }
 }
 
-public sealed class Func<T1, T2, T3, TResult> : MulticastDelegate
+public sealed partial class Func<T1, T2, T3, TResult> : MulticastDelegate
 {
     public Func(IntPtr pointer) : base(pointer) { }
 }
 
-public sealed class Action<T> : MulticastDelegate
+public sealed partial class Action<T> : MulticastDelegate
 {
     public Action(IntPtr pointer) : base(pointer) { }
 }
 
-public sealed class Action<T1, T2, T3> : MulticastDelegate
+public sealed partial class Action<T1, T2, T3> : MulticastDelegate
 {
     public Action(IntPtr pointer) : base(pointer) { }
 }
 
-public sealed class Predicate<T> : MulticastDelegate
+public sealed partial class Predicate<T> : MulticastDelegate
 {
     public Predicate(IntPtr pointer) : base(pointer) { }
 }
 
-public sealed class Comparison<T> : MulticastDelegate
+public sealed partial class Comparison<T> : MulticastDelegate
 {
     public Comparison(IntPtr pointer) : base(pointer) { }
 }
 
-public sealed class EventHandler : MulticastDelegate
+public sealed partial class EventHandler : MulticastDelegate
 {
     public EventHandler(IntPtr pointer) : base(pointer) { }
 }
 
-public sealed class EventHandler<TEventArgs> : MulticastDelegate
+public sealed partial class EventHandler<TEventArgs> : MulticastDelegate
 {
     public EventHandler(IntPtr pointer) : base(pointer) { }
 }
 
-public sealed class AsyncCallback : MulticastDelegate
+public sealed partial class AsyncCallback : MulticastDelegate
 {
     public AsyncCallback(IntPtr pointer) : base(pointer) { }
 }
 
-public class IAsyncResult : Object
+public partial class IAsyncResult : Object
 {
     public IAsyncResult(IntPtr pointer) : base(pointer) { }
 }
 
-public class EventArgs : Object
+public partial class EventArgs : Object
 {
     public EventArgs(IntPtr pointer) : base(pointer) { }
 }
 
-public class Exception : Object
+public partial class Exception : Object
 {
     public Exception(IntPtr pointer) : base(pointer) { }
 
@@ -143,28 +143,28 @@ public class Exception : Object
     }
 }
 
-public class Attribute : Object
+public partial class Attribute : Object
 {
     public Attribute(IntPtr pointer) : base(pointer) { }
 }
 
-public class Random : Object
+public partial class Random : Object
 {
     public Random(IntPtr pointer) : base(pointer) { }
 }
 
-public class Version : Object
+public partial class Version : Object
 {
     public Version(IntPtr pointer) : base(pointer) { }
 }
 
 /// <summary>A boxed nullable value, as the host hands it over.</summary>
-public class Nullable<T> : Object
+public partial class Nullable<T> : Object
 {
     public Nullable(IntPtr pointer) : base(pointer) { }
 }
 
-public class Tuple<T1, T2> : Object
+public partial class Tuple<T1, T2> : Object
 {
     public Tuple(IntPtr pointer) : base(pointer) { }
 }
