@@ -66,7 +66,7 @@ public partial class List<T> : System.Collections.Generic.IEnumerable<T>
     IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 }
 
-internal static unsafe class Enumeration
+internal static class Enumeration
 {
     public static System.Collections.Generic.IEnumerator<T> Enumerate<T>(IntPtr collection)
     {
@@ -84,11 +84,11 @@ internal static unsafe class Enumeration
         var enumeratorClass = Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr;
         var moveNext = IL2CPP.GetIl2CppMethod(enumeratorClass, false, "MoveNext", "System.Boolean");
         var current = IL2CPP.GetIl2CppMethod(enumeratorClass, false, "get_Current", "T");
-        while (*(bool*)IL2CPP.il2cpp_object_unbox(Invoke(moveNext, enumerator)))
+        while (IL2CPP.PointerToValueGeneric<bool>(Invoke(moveNext, enumerator), false, true))
             yield return IL2CPP.PointerToValueGeneric<T>(Invoke(current, enumerator), false, true);
     }
 
-    private static IntPtr Invoke(IntPtr method, IntPtr obj)
+    private static unsafe IntPtr Invoke(IntPtr method, IntPtr obj)
     {
         var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(obj, method), obj, null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
