@@ -11,7 +11,7 @@ namespace Melanchall.DryWetMidi.Common;
 /// native memory through a pointer cast; _value at offset 0 is the whole payload.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct SevenBitNumber
+public struct SevenBitNumber : IComparable<SevenBitNumber>
 {
     private static readonly IntPtr NativeFieldInfoPtr_MinValue;
     private static readonly IntPtr NativeFieldInfoPtr_MaxValue;
@@ -141,6 +141,46 @@ public struct SevenBitNumber
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_SevenBitNumber_String_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(SevenBitNumber*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    /// <summary>
+    /// Static native operator: the value goes in by address and the byte comes back boxed.
+    /// </summary>
+    public static unsafe implicit operator byte(SevenBitNumber number)
+    {
+        IntPtr exc;
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = (IntPtr)(&number);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Byte_SevenBitNumber_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(byte*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    /// <summary>
+    /// Static native operator: the byte goes in by address and the value comes back boxed.
+    /// </summary>
+    public static unsafe explicit operator SevenBitNumber(byte number)
+    {
+        IntPtr exc;
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = (IntPtr)(&number);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_SevenBitNumber_Byte_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(SevenBitNumber*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    /// <summary>
+    /// The instance method of a value type takes the address of this value as its receiver.
+    /// </summary>
+    public unsafe int CompareTo(SevenBitNumber other)
+    {
+        IntPtr exc;
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = (IntPtr)(&other);
+        SevenBitNumber self = this;
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_SevenBitNumber_0, (IntPtr)(&self), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     /// <summary>

@@ -8,6 +8,7 @@ namespace Melanchall.DryWetMidi.Composing
     using Melanchall.DryWetMidi.Common;
     using Melanchall.DryWetMidi.Interaction;
     using Melanchall.DryWetMidi.MusicTheory;
+    using Note = Melanchall.DryWetMidi.MusicTheory.Note;
     using System;
 
     /// <summary>

@@ -291,7 +291,7 @@ namespace Melanchall.DryWetMidi.Common
 	/// copied straight out of boxed results and static fields.
 	/// </summary>
 	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
-	public struct FourBitNumber
+	public struct FourBitNumber : global::System.IComparable<global::Melanchall.DryWetMidi.Common.FourBitNumber>
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_MinValue;
 		private static readonly IntPtr NativeFieldInfoPtr_MaxValue;
@@ -329,6 +329,46 @@ namespace Melanchall.DryWetMidi.Common
 			// matching the native one, a single byte at offset 0. A parse failure surfaces as a
 			// managed exception from the previous line, never reaching this unbox.
 			return *(FourBitNumber*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+		}
+
+		/// <summary>
+		/// Static native operator: the value goes in by address and the byte comes back boxed.
+		/// </summary>
+		public unsafe static implicit operator byte(global::Melanchall.DryWetMidi.Common.FourBitNumber number)
+		{
+			IntPtr ptr;
+			IntPtr* ptr2 = stackalloc IntPtr[1];
+			*ptr2 = (IntPtr)(&number);
+			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Melanchall.DryWetMidi.Common.FourBitNumber.NativeMethodInfoPtr_op_Implicit_Public_Static_Byte_FourBitNumber_0, IntPtr.Zero, (void**)ptr2, out ptr);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			return *(byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+		}
+
+		/// <summary>
+		/// Static native operator: the byte goes in by address and the value comes back boxed.
+		/// </summary>
+		public unsafe static explicit operator global::Melanchall.DryWetMidi.Common.FourBitNumber(byte number)
+		{
+			IntPtr ptr;
+			IntPtr* ptr2 = stackalloc IntPtr[1];
+			*ptr2 = (IntPtr)(&number);
+			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Melanchall.DryWetMidi.Common.FourBitNumber.NativeMethodInfoPtr_op_Explicit_Public_Static_FourBitNumber_Byte_0, IntPtr.Zero, (void**)ptr2, out ptr);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			return *(FourBitNumber*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+		}
+
+		/// <summary>
+		/// The instance method of a value type takes the address of this value as its receiver.
+		/// </summary>
+		public unsafe int CompareTo(global::Melanchall.DryWetMidi.Common.FourBitNumber other)
+		{
+			IntPtr ptr;
+			IntPtr* ptr2 = stackalloc IntPtr[1];
+			*ptr2 = (IntPtr)(&other);
+			FourBitNumber self = this;
+			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Melanchall.DryWetMidi.Common.FourBitNumber.NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_FourBitNumber_0, (IntPtr)(&self), (void**)ptr2, out ptr);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			return *(int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
 		}
 
 		static FourBitNumber()

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Melanchall.DryWetMidi.Common;
 using Melanchall.DryWetMidi.Interaction;
 using Melanchall.DryWetMidi.MusicTheory;
+using Note = Melanchall.DryWetMidi.MusicTheory.Note;
 using System;
 using System.Runtime.CompilerServices;
 

@@ -26,6 +26,8 @@ public sealed class Pattern : global::Il2CppSystem.Object
 
 	private unsafe static readonly global::System.IntPtr NativeMethodInfoPtr_InvokeActions_Internal_PatternActionResult_Int64_PatternContext_0;
 
+	private unsafe static readonly global::System.IntPtr NativeMethodInfoPtr_TransformActions_Internal_Pattern_Func_2_IPatternAction_IPatternAction_0;
+
 	public unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<IPatternAction> Actions
 	{
 		get
@@ -95,6 +97,21 @@ public sealed class Pattern : global::Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// The transformation goes in as its native delegate's pointer. The returned Pattern is wrapped
+	/// in a new proxy, or null if the native call returns a zero pointer.
+	/// </summary>
+	public unsafe Pattern TransformActions(global::Il2CppSystem.Func<IPatternAction, IPatternAction> actionTransformation)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		global::System.IntPtr intPtr = default(global::System.IntPtr);
+		global::System.IntPtr* intPtr2 = stackalloc global::System.IntPtr[1];
+		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(actionTransformation);
+		global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransformActions_Internal_Pattern_Func_2_IPatternAction_IPatternAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return (intPtr3 != default(global::System.IntPtr)) ? new Melanchall.DryWetMidi.Composing.Pattern(intPtr3) : null;
+	}
+
+	/// <summary>
 	/// Resolution order matters here. The class pointer has to be set and the native class
 	/// initialized before any field or method lookup can use it. Every pointer below stays fixed
 	/// for the life of the process.
@@ -114,6 +131,8 @@ public sealed class Pattern : global::Il2CppSystem.Object
 		NativeMethodInfoPtr_ToFile_Public_MidiFile_TempoMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pattern>.NativeClassPtr, 100666455);
 		NativeMethodInfoPtr_Clone_Public_Pattern_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pattern>.NativeClassPtr, 100666456);
 		NativeMethodInfoPtr_InvokeActions_Internal_PatternActionResult_Int64_PatternContext_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pattern>.NativeClassPtr, 100666457);
+		// Resolved by name and signature: the token of this method is not known.
+		NativeMethodInfoPtr_TransformActions_Internal_Pattern_Func_2_IPatternAction_IPatternAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Pattern>.NativeClassPtr, false, "TransformActions", "Melanchall.DryWetMidi.Composing.Pattern", "System.Func<Melanchall.DryWetMidi.Composing.IPatternAction,Melanchall.DryWetMidi.Composing.IPatternAction>");
 	}
 
 	/// <summary>

@@ -240,6 +240,10 @@ namespace Melanchall.DryWetMidi.Composing
         
         private static readonly IntPtr NativeMethodInfoPtr__Chord_b__61_0_Private_Note_NoteName_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr_BuildInSequence_Public_Static_Pattern_IEnumerable_1_Pattern_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BuildInParallel_Public_Static_Pattern_IEnumerable_1_Pattern_0;
+
         static PatternBuilder()
         {
             // The class is located by assembly file, namespace and type name. All three must match
@@ -364,6 +368,9 @@ namespace Melanchall.DryWetMidi.Composing
             NativeMethodInfoPtr_UpdateAnchorsCounters_Private_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666547);
             NativeMethodInfoPtr_RepeatActions_Private_PatternBuilder_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666548);
             NativeMethodInfoPtr__Chord_b__61_0_Private_Note_NoteName_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666550);
+            // These two are resolved by name and signature: their tokens are not known.
+            NativeMethodInfoPtr_BuildInSequence_Public_Static_Pattern_IEnumerable_1_Pattern_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BuildInSequence", "Melanchall.DryWetMidi.Composing.Pattern", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Composing.Pattern>");
+            NativeMethodInfoPtr_BuildInParallel_Public_Static_Pattern_IEnumerable_1_Pattern_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BuildInParallel", "Melanchall.DryWetMidi.Composing.Pattern", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Composing.Pattern>");
         }
 
         public static unsafe Melanchall.DryWetMidi.Common.SevenBitNumber DefaultVelocity
@@ -1209,6 +1216,30 @@ namespace Melanchall.DryWetMidi.Composing
             var intPtr3 = intPtr2;
             // Returns a Pattern proxy instead of a builder. A zero native result becomes null.
             return (intPtr3 == IntPtr.Zero) ? null : new Pattern(intPtr3);
+        }
+
+        /// <summary>
+        /// Static native call, so the instance pointer is zero. The patterns go in as one native
+        /// collection pointer; a zero result becomes null.
+        /// </summary>
+        public static unsafe Pattern BuildInSequence(Il2CppSystem.Collections.Generic.IEnumerable<Pattern> patterns)
+        {
+            var intPtr = IntPtr.Zero;
+            var ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(patterns);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildInSequence_Public_Static_Pattern_IEnumerable_1_Pattern_0, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return (intPtr2 == IntPtr.Zero) ? null : new Pattern(intPtr2);
+        }
+
+        public static unsafe Pattern BuildInParallel(Il2CppSystem.Collections.Generic.IEnumerable<Pattern> patterns)
+        {
+            var intPtr = IntPtr.Zero;
+            var ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(patterns);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildInParallel_Public_Static_Pattern_IEnumerable_1_Pattern_0, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return (intPtr2 == IntPtr.Zero) ? null : new Pattern(intPtr2);
         }
 
         public unsafe Melanchall.DryWetMidi.Composing.PatternBuilder ReplayPattern(Pattern pattern)

@@ -19,7 +19,7 @@ namespace Melanchall.DryWetMidi.Composing
         {
             // Each action decides for itself how to apply the note transformation. With recursive
             // set, nested patterns are transformed as well.
-            return pattern.TransformActions(a => a.TransformNote(noteTransformation, recursive));
+            return pattern.TransformActions(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Func<IPatternAction, IPatternAction>>(new System.Func<IPatternAction, IPatternAction>(a => a.TransformNote(noteTransformation, recursive))));
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace Melanchall.DryWetMidi.Composing
         {
             // Same as the note case, but the chord transformation is used. The recursive flag is
             // passed through unchanged to each action.
-            return pattern.TransformActions(a => a.TransformChord(chordTransformation, recursive));
+            return pattern.TransformActions(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Func<IPatternAction, IPatternAction>>(new System.Func<IPatternAction, IPatternAction>(a => a.TransformChord(chordTransformation, recursive))));
         }
     }
 }

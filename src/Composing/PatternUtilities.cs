@@ -82,7 +82,10 @@ namespace Melanchall.DryWetMidi.Composing
         /// <returns>Combined pattern.</returns>
         public static Pattern CombineInSequence(this IEnumerable<Pattern> patterns)
         {
-            return PatternBuilder.BuildInSequence(patterns);
+            var nativePatterns = new Il2CppSystem.Collections.Generic.List<Pattern>();
+            foreach (var p in patterns)
+                nativePatterns.Add(p);
+            return PatternBuilder.BuildInSequence(nativePatterns.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Pattern>>());
         }
 
         /// <summary>
@@ -92,7 +95,10 @@ namespace Melanchall.DryWetMidi.Composing
         /// <returns>Combined pattern.</returns>
         public static Pattern CombineInParallel(this IEnumerable<Pattern> patterns)
         {
-            return PatternBuilder.BuildInParallel(patterns);
+            var nativePatterns = new Il2CppSystem.Collections.Generic.List<Pattern>();
+            foreach (var p in patterns)
+                nativePatterns.Add(p);
+            return PatternBuilder.BuildInParallel(nativePatterns.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Pattern>>());
         }
 
         /// <summary>
@@ -103,7 +109,7 @@ namespace Melanchall.DryWetMidi.Composing
         /// </summary>
         private static IEnumerable<Pattern> SplitAtActions(this Pattern pattern, Predicate<IPatternAction> actionSelector, bool removeEmptyPatterns)
         {
-            var partActions = new List<IPatternAction>();
+            var partActions = new Il2CppSystem.Collections.Generic.List<IPatternAction>();
 
             // The method is an iterator, so the source is read only as the caller enumerates. Null
             // checks placed inside it would also run late.
@@ -118,18 +124,18 @@ namespace Melanchall.DryWetMidi.Composing
                 // An empty part comes from two adjacent matches or a match at the start of the
                 // pattern. It is yielded only when empty parts are kept.
                 if (partActions.Count > 0 || !removeEmptyPatterns)
-                    yield return new Pattern(partActions);
+                    yield return new Pattern(partActions.Cast<Il2CppSystem.Collections.Generic.IEnumerable<IPatternAction>>());
 
                 // A new list is needed here because the yielded pattern was built from the
                 // previous list. Clearing that list instead could change or empty a part already
                 // handed to the caller.
-                partActions = new List<IPatternAction>();
+                partActions = new Il2CppSystem.Collections.Generic.List<IPatternAction>();
             }
 
             // The trailing part after the last match, or the whole pattern when nothing matches.
             // An empty pattern with removal on yields nothing at all.
             if (partActions.Count > 0 || !removeEmptyPatterns)
-                yield return new Pattern(partActions);
+                yield return new Pattern(partActions.Cast<Il2CppSystem.Collections.Generic.IEnumerable<IPatternAction>>());
         }
 
         #endregion

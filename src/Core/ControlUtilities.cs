@@ -33,5 +33,16 @@ namespace Melanchall.DryWetMidi.Core
 		private static readonly IntPtr NativeMethodInfoPtr_GetControlChangeEvent_Public_Static_ControlChangeEvent_ControlName_SevenBitNumber_FourBitNumber_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_GetControlName_Private_Static_ControlName_SevenBitNumber_0;
+
+		/// <summary>
+		/// Resolves the native class and the handle that GetControlName uses. The token is unknown,
+		/// so the method is found by name and signature.
+		/// </summary>
+		static ControlUtilities()
+		{
+			IntPtr classPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Core", "ControlUtilities");
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+			ControlUtilities.NativeMethodInfoPtr_GetControlName_Public_Static_ControlName_ControlChangeEvent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetControlName", "Melanchall.DryWetMidi.Core.ControlName", "Melanchall.DryWetMidi.Core.ControlChangeEvent");
+		}
 	}
 }

@@ -23,7 +23,7 @@ namespace Melanchall.DryWetMidi.Core
         }
 
         internal static IEnumerable<MidiEvent> GetEvents(this MidiFile midiFile) =>
-            midiFile.GetTrackChunks().SelectMany(c => c.Events);
+            midiFile.GetTrackChunks().SelectMany(c => c.Events.Cast<Il2CppSystem.Collections.Generic.IEnumerable<MidiEvent>>());
 
         #endregion
     }

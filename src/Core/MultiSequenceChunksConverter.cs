@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Il2CppInterop.Runtime;
 using Melanchall.DryWetMidi.Common;
 using Melanchall.DryWetMidi.Standards;
 
@@ -12,6 +13,29 @@ namespace Melanchall.DryWetMidi.Core
     /// </summary>
     public sealed class MultiSequenceChunksConverter : IChunksConverter
     {
+        #region Constructors
+
+        static MultiSequenceChunksConverter()
+        {
+            Il2CppClassPointerStore<MultiSequenceChunksConverter>.NativeClassPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Core", "MultiSequenceChunksConverter");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MultiSequenceChunksConverter>.NativeClassPtr);
+        }
+
+        public MultiSequenceChunksConverter()
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiSequenceChunksConverter>.NativeClassPtr))
+        {
+        }
+
+        /// <summary>
+        /// Wraps an existing native object.
+        /// </summary>
+        public MultiSequenceChunksConverter(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        #endregion
+
         #region Methods
 
         /// <summary>
@@ -19,26 +43,35 @@ namespace Melanchall.DryWetMidi.Core
         /// </summary>
         /// <param name="chunks">MIDI chunks to convert.</param>
         /// <returns>MIDI chunks that create multiple sequences.</returns>
-        public IEnumerable<MidiChunk> Convert(IEnumerable<MidiChunk> chunks)
+        public override Il2CppSystem.Collections.Generic.IEnumerable<MidiChunk> Convert(Il2CppSystem.Collections.Generic.IEnumerable<MidiChunk> chunks)
         {
-            IChunksConverter singleTrackChunksConverter = new SingleTrackChunksConverter();
+            SingleTrackChunksConverter singleTrackChunksConverter = new SingleTrackChunksConverter();
 
             // The fallback index counts track chunks only, so an unnumbered track at index 2 joins
             // any track numbered 2. Groups keep first-seen order, non-track chunks follow them,
             // and chunks is enumerated twice.
-            return chunks
+            var result = new Il2CppSystem.Collections.Generic.List<MidiChunk>();
+            foreach (var chunk in chunks
                 .OfType<TrackChunk>()
                 .Select((c, i) => new { Chunk = c, Number = GetSequenceNumber(c) ?? i })
                 .GroupBy(n => n.Number)
-                .SelectMany(g => singleTrackChunksConverter.Convert(g.Select(n => n.Chunk).ToList()))
-                .Concat(chunks.Where(c => !(c is TrackChunk)));
+                .SelectMany(g =>
+                {
+                    var group = new Il2CppSystem.Collections.Generic.List<MidiChunk>();
+                    foreach (var n in g)
+                        group.Add(n.Chunk);
+                    return singleTrackChunksConverter.Convert(group.Cast<Il2CppSystem.Collections.Generic.IEnumerable<MidiChunk>>());
+                })
+                .Concat(chunks.Where(c => !(c is TrackChunk))))
+                result.Add(chunk);
+            return result.Cast<Il2CppSystem.Collections.Generic.IEnumerable<MidiChunk>>();
         }
 
         /// <summary>
         /// Only a sequence number event at delta time zero counts; a later one yields null.
         /// </summary>
         private static ushort? GetSequenceNumber(TrackChunk trackChunk) =>
-            (trackChunk.Events.FirstOrDefault(m => m is SequenceNumberEvent && m.DeltaTime == 0) as SequenceNumberEvent)?.Number;
+            (trackChunk.Events.Cast<Il2CppSystem.Collections.Generic.IEnumerable<MidiEvent>>().FirstOrDefault(m => m is SequenceNumberEvent && m.DeltaTime == 0) as SequenceNumberEvent)?.Number;
 
         #endregion
     }

@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 using Melanchall.DryWetMidi.Common;
 
 namespace Melanchall.DryWetMidi.Core
@@ -10,10 +11,17 @@ namespace Melanchall.DryWetMidi.Core
     {
         #region Constructors
 
+        static SequenceTrackNameEvent()
+        {
+            Il2CppClassPointerStore<SequenceTrackNameEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Core", "SequenceTrackNameEvent");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SequenceTrackNameEvent>.NativeClassPtr);
+        }
+
         /// <summary>
         /// Initializes a new instance of the <see cref="SequenceTrackNameEvent"/> class.
         /// </summary>
         public SequenceTrackNameEvent()
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SequenceTrackNameEvent>.NativeClassPtr))
         {
         }
 
@@ -22,7 +30,16 @@ namespace Melanchall.DryWetMidi.Core
         /// </summary>
         /// <param name="name">Name of the sequence or track.</param>
         public SequenceTrackNameEvent(String name)
-            : base(name)
+            : this()
+        {
+            Text = name;
+        }
+
+        /// <summary>
+        /// Wraps an existing native object.
+        /// </summary>
+        public SequenceTrackNameEvent(IntPtr pointer)
+            : base(pointer)
         {
         }
 
@@ -31,7 +48,7 @@ namespace Melanchall.DryWetMidi.Core
         #region Methods
 
         /// <inheritdoc cref="MidiEvent.CloneEvent"/>
-        protected override MidiEvent CloneEvent() => new SequenceTrackNameEvent(Text);
+        public override MidiEvent CloneEvent() => new SequenceTrackNameEvent(Text);
 
         /// <summary>
         /// Returns a string that represents the current object.

@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Melanchall.DryWetMidi.Common;
 
 namespace Melanchall.DryWetMidi.Core
@@ -12,10 +14,17 @@ namespace Melanchall.DryWetMidi.Core
     {
         #region Constructors
 
+        static SequencerSpecificEvent()
+        {
+            Il2CppClassPointerStore<SequencerSpecificEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Core", "SequencerSpecificEvent");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SequencerSpecificEvent>.NativeClassPtr);
+        }
+
         /// <summary>
         /// Initializes a new instance of the <see cref="SequencerSpecificEvent"/> class.
         /// </summary>
         public SequencerSpecificEvent()
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SequencerSpecificEvent>.NativeClassPtr))
         {
         }
 
@@ -24,15 +33,24 @@ namespace Melanchall.DryWetMidi.Core
         /// </summary>
         /// <param name="data">Raw sequencer-specific data.</param>
         /// <exception cref="ArgumentNullException"><paramref name="data"/> is null.</exception>
-        public SequencerSpecificEvent(byte[] data)
+        public SequencerSpecificEvent(Il2CppStructArray<byte> data)
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SequencerSpecificEvent>.NativeClassPtr))
         {
             // Only this constructor checks for null; the parameterless constructor and the Data
             // setter leave it unchecked.
-            ThrowIfArgument.IsNull(nameof(data), data);
+            ThrowIfArgument.IsNull(nameof(data), data?.Cast<Il2CppSystem.Object>());
 
             // The array is kept by reference, so later changes by the caller show up in this
             // event; CloneEvent copies it instead.
             Data = data;
+        }
+
+        /// <summary>
+        /// Wraps an existing native object.
+        /// </summary>
+        public SequencerSpecificEvent(IntPtr pointer)
+            : base(pointer)
+        {
         }
 
         #endregion
@@ -43,7 +61,7 @@ namespace Melanchall.DryWetMidi.Core
         /// Gets or sets raw sequencer-specific event.
         /// </summary>
         [SuppressMessage("Usage", "CA2227:Collection properties should be read only", Justification = "Required by design.")]
-        public byte[] Data { get; set; }
+        public Il2CppStructArray<byte> Data { get; set; }
 
         #endregion
 
@@ -52,27 +70,27 @@ namespace Melanchall.DryWetMidi.Core
         /// <inheritdoc cref="MidiEvent.WriteContent(MidiWriter, WritingSettings)"/>
         /// <exception cref="ArgumentNullException"><paramref name="writer"/> is null.</exception>
         /// <exception cref="ArgumentNullException"><paramref name="settings"/> is null.</exception>
-        protected override void WriteContent(MidiWriter writer, WritingSettings settings)
+        public override void WriteContent(MidiWriter writer, WritingSettings settings)
         {
             ThrowIfArgument.IsNull(nameof(writer), writer);
             ThrowIfArgument.IsNull(nameof(settings), settings);
 
             // The bytes are written as they are, with no prefix. GetContentSize reports
             // Data.Length, so the count written here must stay equal to it.
-            writer.Write(Data);
+            writer.WriteBytes(Data);
         }
 
         /// <inheritdoc cref="MidiEvent.GetContentSize(WritingSettings)"/>
-        protected override int GetContentSize(WritingSettings settings) => Data.Length;
+        public override int GetContentSize(WritingSettings settings) => Data.Length;
 
         /// <inheritdoc cref="MidiEvent.CloneEvent"/>
-        protected override MidiEvent CloneEvent() => new SequencerSpecificEvent((byte[])Data.Clone());
+        public override MidiEvent CloneEvent() => new SequencerSpecificEvent(new Il2CppStructArray<byte>(Enumerable.Range(0, Data.Length).Select(i => Data[i]).ToArray()));
 
         /// <summary>
         /// Returns a string that represents the current object.
         /// </summary>
         /// <returns>A string that represents the current object.</returns>
-        public override string ToString() => $"Data = [{string.Join(", ", Data.Select(b => "0x" + Convert.ToString(b, 16).ToUpperInvariant()))}]";
+        public override string ToString() => $"Data = [{string.Join(", ", Enumerable.Range(0, Data.Length).Select(i => "0x" + Convert.ToString(Data[i], 16).ToUpperInvariant()))}]";
 
         #endregion
     }

@@ -26,6 +26,21 @@ namespace Melanchall.DryWetMidi.Core
 
         private static readonly nint NativeMethodInfoPtr_ConvertTrackChunks_Private_Static_IEnumerable_1_TrackChunk_IEnumerable_1_TrackChunk_MidiFileFormat_0;
 
+        /// <summary>
+        /// Resolves the native class and the handles that the members below use. The tokens are
+        /// unknown, so each method is found by name and signature.
+        /// </summary>
+        static TrackChunkUtilities()
+        {
+            nint classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Core", "TrackChunkUtilities");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_GetTrackChunks_Public_Static_IEnumerable_1_TrackChunk_MidiFile_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetTrackChunks", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.TrackChunk>", "Melanchall.DryWetMidi.Core.MidiFile");
+            NativeMethodInfoPtr_Merge_Public_Static_TrackChunk_IEnumerable_1_TrackChunk_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Merge", "Melanchall.DryWetMidi.Core.TrackChunk", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.TrackChunk>");
+            NativeMethodInfoPtr_Explode_Public_Static_IEnumerable_1_TrackChunk_TrackChunk_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Explode", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.TrackChunk>", "Melanchall.DryWetMidi.Core.TrackChunk");
+            NativeMethodInfoPtr_GetChannels_Public_Static_IEnumerable_1_FourBitNumber_TrackChunk_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetChannels", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Common.FourBitNumber>", "Melanchall.DryWetMidi.Core.TrackChunk");
+            NativeMethodInfoPtr_GetChannels_Public_Static_IEnumerable_1_FourBitNumber_IEnumerable_1_TrackChunk_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetChannels", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Common.FourBitNumber>", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.TrackChunk>");
+        }
+
         public unsafe static Il2CppSystem.Collections.Generic.IEnumerable<TrackChunk> GetTrackChunks(this MidiFile midiFile)
         {
             nint ex;

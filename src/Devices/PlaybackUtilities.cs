@@ -58,7 +58,7 @@ public static class PlaybackUtilities
 
 	private sealed class MethodInfoStoreGeneric_GetMusicalObjectsPlayback_Private_Static_Playback_IEnumerable_1_TObject_TempoMap_OutputDevice_Func_2_FourBitNumber_IEnumerable_1_MidiEvent_MidiClockSettings_0<TObject>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetMusicalObjectsPlayback_Private_Static_Playback_IEnumerable_1_TObject_TempoMap_OutputDevice_Func_2_FourBitNumber_IEnumerable_1_MidiEvent_MidiClockSettings_0, IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Devices", "PlaybackUtilities"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TObject>.NativeClassPtr)) }))));
 	}
 
 	[ObfuscatedName("Melanchall.DryWetMidi.Devices.PlaybackUtilities/<>c__DisplayClass8_0`1")]
@@ -508,6 +508,26 @@ public static class PlaybackUtilities
 	private static readonly nint NativeMethodInfoPtr_GetPlayback_Public_Static_Playback_IEnumerable_1_TObject_TempoMap_OutputDevice_GeneralMidi2Program_MidiClockSettings_0;
 
 	private static readonly nint NativeMethodInfoPtr_GetMusicalObjectsPlayback_Private_Static_Playback_IEnumerable_1_TObject_TempoMap_OutputDevice_Func_2_FourBitNumber_IEnumerable_1_MidiEvent_MidiClockSettings_0;
+
+	/// <summary>
+	/// Resolves the native class and the handles that the members below use. The tokens are unknown,
+	/// so each method is found by name and signature.
+	/// </summary>
+	static PlaybackUtilities()
+	{
+		nint classPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Devices", "PlaybackUtilities");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_GetPlayback_Public_Static_Playback_TrackChunk_TempoMap_OutputDevice_MidiClockSettings_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPlayback", "Melanchall.DryWetMidi.Devices.Playback", "Melanchall.DryWetMidi.Core.TrackChunk", "Melanchall.DryWetMidi.Interaction.TempoMap", "Melanchall.DryWetMidi.Devices.OutputDevice", "Melanchall.DryWetMidi.Devices.MidiClockSettings");
+		NativeMethodInfoPtr_GetPlayback_Public_Static_Playback_TrackChunk_TempoMap_MidiClockSettings_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPlayback", "Melanchall.DryWetMidi.Devices.Playback", "Melanchall.DryWetMidi.Core.TrackChunk", "Melanchall.DryWetMidi.Interaction.TempoMap", "Melanchall.DryWetMidi.Devices.MidiClockSettings");
+		NativeMethodInfoPtr_GetPlayback_Public_Static_Playback_IEnumerable_1_TrackChunk_TempoMap_OutputDevice_MidiClockSettings_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPlayback", "Melanchall.DryWetMidi.Devices.Playback", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.TrackChunk>", "Melanchall.DryWetMidi.Interaction.TempoMap", "Melanchall.DryWetMidi.Devices.OutputDevice", "Melanchall.DryWetMidi.Devices.MidiClockSettings");
+		NativeMethodInfoPtr_GetPlayback_Public_Static_Playback_IEnumerable_1_TrackChunk_TempoMap_MidiClockSettings_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPlayback", "Melanchall.DryWetMidi.Devices.Playback", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.TrackChunk>", "Melanchall.DryWetMidi.Interaction.TempoMap", "Melanchall.DryWetMidi.Devices.MidiClockSettings");
+		NativeMethodInfoPtr_GetPlayback_Public_Static_Playback_MidiFile_OutputDevice_MidiClockSettings_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPlayback", "Melanchall.DryWetMidi.Devices.Playback", "Melanchall.DryWetMidi.Core.MidiFile", "Melanchall.DryWetMidi.Devices.OutputDevice", "Melanchall.DryWetMidi.Devices.MidiClockSettings");
+		NativeMethodInfoPtr_GetPlayback_Public_Static_Playback_MidiFile_MidiClockSettings_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPlayback", "Melanchall.DryWetMidi.Devices.Playback", "Melanchall.DryWetMidi.Core.MidiFile", "Melanchall.DryWetMidi.Devices.MidiClockSettings");
+		NativeMethodInfoPtr_Play_Public_Static_Void_TrackChunk_TempoMap_OutputDevice_MidiClockSettings_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Play", "System.Void", "Melanchall.DryWetMidi.Core.TrackChunk", "Melanchall.DryWetMidi.Interaction.TempoMap", "Melanchall.DryWetMidi.Devices.OutputDevice", "Melanchall.DryWetMidi.Devices.MidiClockSettings");
+		NativeMethodInfoPtr_Play_Public_Static_Void_IEnumerable_1_TrackChunk_TempoMap_OutputDevice_MidiClockSettings_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Play", "System.Void", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.TrackChunk>", "Melanchall.DryWetMidi.Interaction.TempoMap", "Melanchall.DryWetMidi.Devices.OutputDevice", "Melanchall.DryWetMidi.Devices.MidiClockSettings");
+		NativeMethodInfoPtr_Play_Public_Static_Void_MidiFile_OutputDevice_MidiClockSettings_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Play", "System.Void", "Melanchall.DryWetMidi.Core.MidiFile", "Melanchall.DryWetMidi.Devices.OutputDevice", "Melanchall.DryWetMidi.Devices.MidiClockSettings");
+		NativeMethodInfoPtr_GetMusicalObjectsPlayback_Private_Static_Playback_IEnumerable_1_TObject_TempoMap_OutputDevice_Func_2_FourBitNumber_IEnumerable_1_MidiEvent_MidiClockSettings_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetMusicalObjectsPlayback", "Melanchall.DryWetMidi.Devices.Playback", "System.Collections.Generic.IEnumerable<TObject>", "Melanchall.DryWetMidi.Interaction.TempoMap", "Melanchall.DryWetMidi.Devices.OutputDevice", "System.Func<Melanchall.DryWetMidi.Common.FourBitNumber,System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.MidiEvent>>", "Melanchall.DryWetMidi.Devices.MidiClockSettings");
+	}
 
 	/// <summary>
 	/// Builds a playback for one track that sends its events to the given device; the returned

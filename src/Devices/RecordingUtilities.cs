@@ -38,4 +38,16 @@ public static class RecordingUtilities
 	private static readonly IntPtr NativeMethodInfoPtr_ToTrackChunk_Public_Static_TrackChunk_Recording_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_ToFile_Public_Static_MidiFile_Recording_0;
+
+	/// <summary>
+	/// Resolves the native class and the two handles. The tokens are unknown, so each method is found
+	/// by name and signature.
+	/// </summary>
+	static RecordingUtilities()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Devices", "RecordingUtilities");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_ToTrackChunk_Public_Static_TrackChunk_Recording_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToTrackChunk", "Melanchall.DryWetMidi.Core.TrackChunk", "Melanchall.DryWetMidi.Devices.Recording");
+		NativeMethodInfoPtr_ToFile_Public_Static_MidiFile_Recording_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToFile", "Melanchall.DryWetMidi.Core.MidiFile", "Melanchall.DryWetMidi.Devices.Recording");
+	}
 }

@@ -66,8 +66,8 @@ namespace Melanchall.DryWetMidi.Interaction
         }
 
         /// <summary>
-        /// Copies the managed array into a native reference array and hands it to the enumerable
-        /// overload, so both overloads end in the same native constructor.
+        /// Copies the managed array into a native reference array and hands it to the array
+        /// overload, which runs the native constructor that takes the array.
         /// </summary>
         public ArbitraryGrid(params ITimeSpan[] times)
             : this(new Il2CppReferenceArray<ITimeSpan>(times))

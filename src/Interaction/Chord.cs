@@ -1,5 +1,6 @@
 using Melanchall.DryWetMidi.Common;
-using Melanchall.DryWetMidi.Multimedia;
+using Melanchall.DryWetMidi.Core;
+using Il2CppInterop.Runtime;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,9 +12,15 @@ namespace Melanchall.DryWetMidi.Interaction
     /// <summary>
     /// Represents chord - combination of musical notes played or sung simultaneously.
     /// </summary>
-    public sealed class Chord
+    /// <remarks>
+    /// Wrappers hand chords to the host, so a chord is a native object too: its notes are held in
+    /// the native object's field, and its logic runs here.
+    /// </remarks>
+    public sealed class Chord : Il2CppSystem.Object
     {
         #region Fields
+
+        private static readonly IntPtr NativeFieldInfoPtr__Notes_k__BackingField;
 
         /// <summary>
         /// These are expression trees rather than delegates so that GetNotesProperty can read the
@@ -30,11 +37,26 @@ namespace Melanchall.DryWetMidi.Interaction
         /// <summary>
         /// Occurs when collection of notes of the chord changed.
         /// </summary>
-        public event NotesCollectionChangedEventHandler NotesCollectionChanged;
+        public event Action<Chord, NotesCollectionChangedEventArgs> NotesCollectionChanged;
 
         #endregion
 
         #region Constructor
+
+        static Chord()
+        {
+            Il2CppClassPointerStore<Chord>.NativeClassPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "Chord");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Chord>.NativeClassPtr);
+            NativeFieldInfoPtr__Notes_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Chord>.NativeClassPtr, "<Notes>k__BackingField");
+        }
+
+        /// <summary>
+        /// Wraps an existing native chord; no managed constructor logic runs.
+        /// </summary>
+        public Chord(IntPtr pointer)
+            : base(pointer)
+        {
+        }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="Chord"/> class.
@@ -49,9 +71,13 @@ namespace Melanchall.DryWetMidi.Interaction
         /// </summary>
         /// <param name="notes">Notes the chord will contain.</param>
         public Chord(IEnumerable<Note> notes)
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Chord>.NativeClassPtr))
         {
-            Notes = new NotesCollection(notes);
-            Notes.Changed += OnNotesCollectionChanged;
+            var notesList = new Il2CppSystem.Collections.Generic.List<Note>();
+            foreach (var note in notes)
+                notesList.Add(note);
+            Notes = new NotesCollection(notesList.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Note>>());
+            Notes.add_CollectionChanged((Action<NotesCollection, NotesCollectionChangedEventArgs>)OnNotesCollectionChanged);
         }
 
         /// <summary>
@@ -70,7 +96,19 @@ namespace Melanchall.DryWetMidi.Interaction
         /// <summary>
         /// Gets notes the chord contains.
         /// </summary>
-        public NotesCollection Notes { get; }
+        public unsafe NotesCollection Notes
+        {
+            get
+            {
+                IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Notes_k__BackingField));
+                return pointer == IntPtr.Zero ? null : new NotesCollection(pointer);
+            }
+            private set
+            {
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Notes_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
 
         /// <summary>
         /// Gets or sets value that represents point in time the chord starts at.
@@ -78,7 +116,7 @@ namespace Melanchall.DryWetMidi.Interaction
         public long Time
         {
             get => Notes.Time;
-            set => Notes.Edit(noteManager => noteManager.SetTime(value));
+            set => Notes.Edit(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Note>>(new Action<Note>(note => note.Time = value)));
         }
 
         /// <summary>
@@ -92,7 +130,7 @@ namespace Melanchall.DryWetMidi.Interaction
         public FourBitNumber Channel
         {
             get => GetNotesProperty(ChannelPropertySelector);
-            set => Notes.Edit(noteManager => noteManager.SetChannel(value));
+            set => Notes.Edit(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Note>>(new Action<Note>(note => note.Channel = value)));
         }
 
         /// <summary>
@@ -101,7 +139,7 @@ namespace Melanchall.DryWetMidi.Interaction
         public SevenBitNumber Velocity
         {
             get => GetNotesProperty(VelocityPropertySelector);
-            set => Notes.Edit(noteManager => noteManager.SetVelocity(value));
+            set => Notes.Edit(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Note>>(new Action<Note>(note => note.Velocity = value)));
         }
 
         /// <summary>
@@ -110,7 +148,7 @@ namespace Melanchall.DryWetMidi.Interaction
         public SevenBitNumber OffVelocity
         {
             get => GetNotesProperty(OffVelocityPropertySelector);
-            set => Notes.Edit(noteManager => noteManager.SetOffVelocity(value));
+            set => Notes.Edit(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Note>>(new Action<Note>(note => note.OffVelocity = value)));
         }
 
         #endregion
@@ -124,7 +162,7 @@ namespace Melanchall.DryWetMidi.Interaction
         public Chord Clone()
         {
             // Each note is cloned, so the new chord shares no Note instances with this one.
-            return new Chord(Notes.Select(note => note.Clone()));
+            return new Chord(Notes.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Note>>().Select(note => note.Clone()));
         }
 
         /// <summary>
@@ -138,11 +176,11 @@ namespace Melanchall.DryWetMidi.Interaction
             // 100, a note at 40 splits at offset 60, and a note at 150 splits at offset 0. The
             // query is deferred, so each of the next two lines enumerates it and calls Split on
             // every note again.
-            var notesSplit = Notes.Select(n => n.Split(Math.Max(0, time - n.Time)));
+            var notesSplit = Notes.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Note>>().Select(n => n.Split(Math.Max(0, time - n.Time)));
             // Parts of zero length are left out, so a note lying wholly on one side of the split
             // point goes into only one chord.
-            var chord1 = new Chord(notesSplit.Select(p => p.LengthedObject1).Where(note => note.Length > 0));
-            var chord2 = new Chord(notesSplit.Select(p => p.LengthedObject2).Where(note => note.Length > 0));
+            var chord1 = new Chord(notesSplit.Select(p => p.LeftPart).Where(note => note.Length > 0));
+            var chord2 = new Chord(notesSplit.Select(p => p.RightPart).Where(note => note.Length > 0));
 
             return new SplittedLengthedObject<Chord>(chord1, chord2);
         }
@@ -159,7 +197,7 @@ namespace Melanchall.DryWetMidi.Interaction
             var propertyInfo = GetPropertyInfo(propertySelector);
             // Only the first note's value is reported, even if the notes differ. An empty chord
             // yields default(TValue).
-            return Notes.Select(n => (TValue)propertyInfo.GetValue(n)).FirstOrDefault();
+            return Notes.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Note>>().Select(n => (TValue)propertyInfo.GetValue(n)).FirstOrDefault();
         }
 
         private static PropertyInfo GetPropertyInfo<TValue>(Expression<Func<Note, TValue>> propertySelector)
@@ -178,7 +216,7 @@ namespace Melanchall.DryWetMidi.Interaction
         {
             // Notes are ordered by pitch regardless of collection order. An empty chord gives an
             // empty string.
-            return string.Join(" ", Notes.OrderBy(n => n.NoteNumber));
+            return string.Join(" ", Notes.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Note>>().OrderBy(n => n.NoteNumber));
         }
 
         #endregion

@@ -3,28 +3,53 @@ using System.Collections.Generic;
 using System.Linq;
 using Melanchall.DryWetMidi.Common;
 using Melanchall.DryWetMidi.Core;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Melanchall.DryWetMidi.Interaction
 {
-    public sealed class ChordsManager : IDisposable
+    /// <summary>
+    /// Its chords collection is built natively over this manager, so the manager is a native
+    /// object too; its state and logic stay here.
+    /// </summary>
+    public sealed class ChordsManager : Il2CppSystem.Object, IDisposable
     {
 
         #region Fields
 
         private NotesManager _notesManager;
         private bool _disposed;
+        // One native handler for every chord, so that removing it matches the one that was added.
+        private readonly NotesCollectionChangedEventHandler _chordNotesCollectionChangedHandler;
 
         #endregion
 
         #region Constructor
 
-        public ChordsManager(EventsCollection midiEvents, long notesTolerance, Comparison<MidiEvent> midiEventsComparison)
+        static ChordsManager()
         {
+            Il2CppClassPointerStore<ChordsManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "ChordsManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChordsManager>.NativeClassPtr);
+        }
+
+        /// <summary>
+        /// Wraps an existing native manager; no managed constructor logic runs.
+        /// </summary>
+        public ChordsManager(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        public ChordsManager(EventsCollection midiEvents, long notesTolerance, Comparison<MidiEvent> midiEventsComparison)
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChordsManager>.NativeClassPtr))
+        {
+            _chordNotesCollectionChangedHandler = (Action<NotesCollection, NotesCollectionChangedEventArgs>)OnChordNotesCollectionChanged;
+
             Chords = new ChordsCollection(this);
 
-            _notesManager = new NotesManager(midiEvents, true, midiEventsComparison);
+            _notesManager = new NotesManager(midiEvents, true, DelegateSupport.ConvertDelegate<Il2CppSystem.Comparison<MidiEvent>>(midiEventsComparison));
 
-            foreach (var chord in CreateChords(_notesManager.Notes, notesTolerance))
+            foreach (var chord in CreateChords(_notesManager.Notes.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Note>>(), notesTolerance))
             {
                 Chords.AddInternal(chord);
                 SubscribeToChordEvents(chord);
@@ -32,7 +57,7 @@ namespace Melanchall.DryWetMidi.Interaction
 
             // Subscribed only after the initial fill, so AddInternal does not re-add notes the
             // notes manager already holds.
-            Chords.CollectionChanged += OnChordsCollectionChanged;
+            Chords.add_CollectionChanged((Action<ChordsCollection, ChordsCollectionChangedEventArgs>)OnChordsCollectionChanged);
         }
 
         #endregion
@@ -58,7 +83,7 @@ namespace Melanchall.DryWetMidi.Interaction
                     foreach (var chord in args.Chords)
                     {
                         SubscribeToChordEvents(chord);
-                        AddNotes(chord.Notes);
+                        AddNotes(chord.Notes.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Note>>());
                     }
 
                     break;
@@ -67,7 +92,7 @@ namespace Melanchall.DryWetMidi.Interaction
                     foreach (var chord in args.Chords)
                     {
                         UnsubscribeFromChordEvents(chord);
-                        RemoveNotes(chord.Notes);
+                        RemoveNotes(chord.Notes.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Note>>());
                     }
 
                     break;
@@ -80,13 +105,13 @@ namespace Melanchall.DryWetMidi.Interaction
                         UnsubscribeFromChordEvents(chord);
                     }
 
-                    foreach (var chord in Chords)
+                    foreach (var chord in Chords.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Chord>>())
                     {
                         SubscribeToChordEvents(chord);
                     }
 
                     _notesManager.Notes.Clear();
-                    AddNotes(Chords.SelectMany(c => c.Notes));
+                    AddNotes(Chords.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Chord>>().SelectMany(c => c.Notes.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Note>>()));
 
                     break;
             }
@@ -109,23 +134,23 @@ namespace Melanchall.DryWetMidi.Interaction
 
         private void SubscribeToChordEvents(Chord chord)
         {
-            chord.Notes.CollectionChanged += OnChordNotesCollectionChanged;
+            chord.Notes.add_CollectionChanged(_chordNotesCollectionChangedHandler);
         }
 
         private void UnsubscribeFromChordEvents(Chord chord)
         {
-            chord.Notes.CollectionChanged -= OnChordNotesCollectionChanged;
+            chord.Notes.remove_CollectionChanged(_chordNotesCollectionChangedHandler);
         }
 
         private void AddNotes(IEnumerable<Note> notes)
         {
-            _notesManager.Notes.Add(notes);
+            _notesManager.Notes.Add(new Il2CppReferenceArray<Note>(notes.ToArray()));
         }
 
         private void RemoveNotes(IEnumerable<Note> notes)
         {
             // Only notes still present are removed. This skips notes that are already gone.
-            _notesManager.Notes.Remove(notes.Where(n => _notesManager.Notes.Contains(n)));
+            _notesManager.Notes.Remove(new Il2CppReferenceArray<Note>(notes.Where(n => _notesManager.Notes.Contains(n)).ToArray()));
         }
 
         /// <summary>
@@ -156,7 +181,7 @@ namespace Melanchall.DryWetMidi.Interaction
                     // channel's first note can only join when its time is at most the tolerance.
                     if (Math.Abs(chord.Time - note.Time) <= notesTolerance &&
                         Math.Abs(lastNoteEndTimes[channel] - note.Time) <= notesTolerance &&
-                        !chord.Notes.Any(n => n.Channel == channel))
+                        !chord.Notes.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Note>>().Any(n => n.Channel == channel))
                     {
                         chord.Notes.AddInternal(note);
 
@@ -168,7 +193,7 @@ namespace Melanchall.DryWetMidi.Interaction
                 if (!added)
                 {
                     var noteTime = note.Time;
-                    var newChord = new Chord(new[] { note }, note.Time);
+                    var newChord = new Chord(new[] { note });
                     chords.Add(newChord);
                     yield return newChord;
                 }
@@ -194,7 +219,7 @@ namespace Melanchall.DryWetMidi.Interaction
 
             if (disposing)
             {
-                foreach (var chord in Chords)
+                foreach (var chord in Chords.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Chord>>())
                 {
                     UnsubscribeFromChordEvents(chord);
                 }

@@ -109,6 +109,7 @@ namespace Melanchall.DryWetMidi.Interaction
 			Note.NativeMethodInfoPtr_Clone_Public_Note_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Note>.NativeClassPtr, 100664413);
 			Note.NativeMethodInfoPtr_Split_Public_SplittedLengthedObject_1_Note_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Note>.NativeClassPtr, 100664414);
 			Note.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Note>.NativeClassPtr, 100664415);
+			Note.NativeMethodInfoPtr_get_EndTime_Public_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Note>.NativeClassPtr, false, "get_EndTime", "System.Int64");
 		}
 
 		/// <summary>
@@ -235,6 +236,16 @@ namespace Melanchall.DryWetMidi.Interaction
 				// call gives no valid box.
 				return *(long*)((byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) + 0 * sizeof(long));
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc;
+				IntPtr* args = stackalloc IntPtr[1];
+				args[0] = (IntPtr)(&value);
+				IL2CPP.il2cpp_runtime_invoke(Note.NativeMethodInfoPtr_set_Time_Public_Void_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
 		}
 
 		public unsafe long Length
@@ -291,6 +302,16 @@ namespace Melanchall.DryWetMidi.Interaction
 				}
 				return *(SevenBitNumber*)((byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) + 0 * sizeof(SevenBitNumber));
 			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc;
+				IntPtr* args = stackalloc IntPtr[1];
+				args[0] = (IntPtr)(&value);
+				IL2CPP.il2cpp_runtime_invoke(Note.NativeMethodInfoPtr_set_Velocity_Public_Void_SevenBitNumber_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
 		}
 
 		public unsafe SevenBitNumber OffVelocity
@@ -308,6 +329,16 @@ namespace Melanchall.DryWetMidi.Interaction
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 				return *(SevenBitNumber*)((byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) + 0 * sizeof(SevenBitNumber));
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc;
+				IntPtr* args = stackalloc IntPtr[1];
+				args[0] = (IntPtr)(&value);
+				IL2CPP.il2cpp_runtime_invoke(Note.NativeMethodInfoPtr_set_OffVelocity_Public_Void_SevenBitNumber_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
 
@@ -328,6 +359,16 @@ namespace Melanchall.DryWetMidi.Interaction
 				// The boxed native FourBitNumber is reinterpreted in place, so its layout must
 				// match the managed struct.
 				return *(FourBitNumber*)((byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) + 0 * sizeof(FourBitNumber));
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc;
+				IntPtr* args = stackalloc IntPtr[1];
+				args[0] = (IntPtr)(&value);
+				IL2CPP.il2cpp_runtime_invoke(Note.NativeMethodInfoPtr_set_Channel_Public_Void_FourBitNumber_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
 
@@ -461,6 +502,35 @@ namespace Melanchall.DryWetMidi.Interaction
 		}
 
 		/// <summary>
+		/// Splits the note natively at the given time. A zero result comes back as null.
+		/// </summary>
+		public unsafe SplittedLengthedObject<Note> Split(long time)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc;
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&time);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Note.NativeMethodInfoPtr_Split_Public_SplittedLengthedObject_1_Note_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (intPtr == IntPtr.Zero) ? null : new SplittedLengthedObject<Note>(intPtr);
+		}
+
+		/// <summary>
+		/// The native getter, found by name; the boxed long is unboxed.
+		/// </summary>
+		public unsafe long EndTime
+		{
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Note.NativeMethodInfoPtr_get_EndTime_Public_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(long*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+		}
+
+		/// <summary>
 		/// Overrides the managed ToString so that formatting is done by the native implementation.
 		/// </summary>
 		public unsafe override string ToString()
@@ -549,5 +619,7 @@ namespace Melanchall.DryWetMidi.Interaction
 		private static readonly IntPtr NativeMethodInfoPtr_Split_Public_SplittedLengthedObject_1_Note_Int64_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_EndTime_Public_Int64_0;
 	}
 }

@@ -64,6 +64,20 @@ public sealed class SplittedLengthedObject<TObject> : Il2CppSystem.Object
 	{
 	}
 
+	/// <summary>
+	/// Allocates the native object and runs the native two-part constructor on it.
+	/// </summary>
+	public unsafe SplittedLengthedObject(TObject leftPart, TObject rightPart)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SplittedLengthedObject<TObject>>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)leftPart);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)rightPart);
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_TObject_TObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	public unsafe TObject _LeftPart_k__BackingField
 	{
 		get

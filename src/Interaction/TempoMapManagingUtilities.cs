@@ -55,7 +55,7 @@ public static class TempoMapManagingUtilities
     /// </summary>
     static TempoMapManagingUtilities()
     {
-        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Melanchall.DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "TempoMapManagingUtilities");
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "TempoMapManagingUtilities");
         // Runs the native static initializer first, so the native class state is ready before any
         // of the calls below can reach it.
         IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
@@ -271,7 +271,7 @@ public static class TempoMapManagingUtilities
             // Looks up "<>c" as a type nested inside TempoMapManagingUtilities, not as a top-level
             // class. The pointer is stored per generic type, so every wrapper of this class shares
             // it.
-            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Melanchall.DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "TempoMapManagingUtilities"), "<>c");
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "TempoMapManagingUtilities"), "<>c");
             // Initializes the nested native class before its static fields are read, so the
             // getters below return whatever the native initializer stored.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);

@@ -32,6 +32,17 @@ public static class ChordUtilities
 
 		private static readonly IntPtr NativeMethodInfoPtr__GetIntervalsBetweenNotes_b__1_0_Internal_Interval_SevenBitNumber_0;
 
+		static __c()
+		{
+			// Found through the outer class, which is looked up again here by name.
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.MusicTheory", "ChordUtilities"), "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__1_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__GetIntervalsBetweenNotes_b__1_0_Internal_Interval_SevenBitNumber_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetIntervalsBetweenNotes>b__1_0", "Melanchall.DryWetMidi.MusicTheory.Interval", "Melanchall.DryWetMidi.Common.SevenBitNumber");
+		}
+
 		public unsafe static __c __9
 		{
 			get
@@ -101,6 +112,16 @@ public static class ChordUtilities
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ResolveNotes_b__0_Internal_Note_Interval_0;
+
+		static __c__DisplayClass3_0()
+		{
+			// Found through the outer class, which is looked up again here by name.
+			Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.MusicTheory", "ChordUtilities"), "<>c__DisplayClass3_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr);
+			NativeFieldInfoPtr_rootNote = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, "rootNote");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__ResolveNotes_b__0_Internal_Note_Interval_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, false, "<ResolveNotes>b__0", "Melanchall.DryWetMidi.MusicTheory.Note", "Melanchall.DryWetMidi.MusicTheory.Interval");
+		}
 
 		public unsafe Note rootNote
 		{
@@ -179,6 +200,23 @@ public static class ChordUtilities
 		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr___m__Finally1_Private_Void_0;
+
+		static _GetIntervals_d__4()
+		{
+			// Found through the outer class, which is looked up again here by name.
+			Il2CppClassPointerStore<_GetIntervals_d__4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.MusicTheory", "ChordUtilities"), "<GetIntervals>d__4");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetIntervals_d__4>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetIntervals_d__4>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetIntervals_d__4>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetIntervals_d__4>.NativeClassPtr, "<>l__initialThreadId");
+			NativeFieldInfoPtr_chord = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetIntervals_d__4>.NativeClassPtr, "chord");
+			NativeFieldInfoPtr___3__chord = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetIntervals_d__4>.NativeClassPtr, "<>3__chord");
+			NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetIntervals_d__4>.NativeClassPtr, "<>7__wrap1");
+			NativeFieldInfoPtr__noteName_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetIntervals_d__4>.NativeClassPtr, "<noteName>5__3");
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetIntervals_d__4>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetIntervals_d__4>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetIntervals_d__4>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+		}
 
 		/// <summary>
 		/// The state number records how far MoveNext has advanced the iteration.
@@ -325,6 +363,22 @@ public static class ChordUtilities
 	private static readonly IntPtr NativeMethodInfoPtr_ResolveNotes_Public_Static_IEnumerable_1_Note_Chord_Octave_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetIntervals_Private_Static_IEnumerable_1_SevenBitNumber_Chord_0;
+
+	/// <summary>
+	/// Resolves the class and every handle above once, before the first call. A static class
+	/// cannot be a type argument, so the class pointer stays local; the methods are found by name
+	/// and signature, since their tokens are not known.
+	/// </summary>
+	static ChordUtilities()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.MusicTheory", "ChordUtilities");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_GetIntervalsFromRootNote_Public_Static_IEnumerable_1_Interval_Chord_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetIntervalsFromRootNote", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.MusicTheory.Interval>", "Melanchall.DryWetMidi.MusicTheory.Chord");
+		NativeMethodInfoPtr_GetIntervalsBetweenNotes_Public_Static_IEnumerable_1_Interval_Chord_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetIntervalsBetweenNotes", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.MusicTheory.Interval>", "Melanchall.DryWetMidi.MusicTheory.Chord");
+		NativeMethodInfoPtr_ResolveRootNote_Public_Static_Note_Chord_Octave_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ResolveRootNote", "Melanchall.DryWetMidi.MusicTheory.Note", "Melanchall.DryWetMidi.MusicTheory.Chord", "Melanchall.DryWetMidi.MusicTheory.Octave");
+		NativeMethodInfoPtr_ResolveNotes_Public_Static_IEnumerable_1_Note_Chord_Octave_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ResolveNotes", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.MusicTheory.Note>", "Melanchall.DryWetMidi.MusicTheory.Chord", "Melanchall.DryWetMidi.MusicTheory.Octave");
+		NativeMethodInfoPtr_GetIntervals_Private_Static_IEnumerable_1_SevenBitNumber_Chord_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetIntervals", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Common.SevenBitNumber>", "Melanchall.DryWetMidi.MusicTheory.Chord");
+	}
 
 	public unsafe static Il2CppSystem.Collections.Generic.IEnumerable<Interval> GetIntervalsFromRootNote(this Chord chord)
 	{

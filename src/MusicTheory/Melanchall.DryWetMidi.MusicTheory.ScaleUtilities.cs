@@ -35,6 +35,27 @@ public static class ScaleUtilities
     private static readonly IntPtr NativeMethodInfoPtr_ThrowIfDegreeIsOutOfRange_Private_Static_Void_Scale_ScaleDegree_0;
 
     /// <summary>
+    /// Resolves the class and every handle above once, before the first call. A static class
+    /// cannot be a type argument, so the class pointer stays local; the methods are found by name
+    /// and signature, since their tokens are not known.
+    /// </summary>
+    static ScaleUtilities()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.MusicTheory", "ScaleUtilities");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_GetDegree_Public_Static_NoteName_Scale_ScaleDegree_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetDegree", "Melanchall.DryWetMidi.MusicTheory.NoteName", "Melanchall.DryWetMidi.MusicTheory.Scale", "Melanchall.DryWetMidi.MusicTheory.ScaleDegree");
+        NativeMethodInfoPtr_GetStep_Public_Static_NoteName_Scale_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetStep", "Melanchall.DryWetMidi.MusicTheory.NoteName", "Melanchall.DryWetMidi.MusicTheory.Scale", "System.Int32");
+        NativeMethodInfoPtr_GetNotes_Public_Static_IEnumerable_1_Note_Scale_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNotes", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.MusicTheory.Note>", "Melanchall.DryWetMidi.MusicTheory.Scale");
+        NativeMethodInfoPtr_GetNotesNames_Public_Static_IEnumerable_1_NoteName_Scale_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNotesNames", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.MusicTheory.NoteName>", "Melanchall.DryWetMidi.MusicTheory.Scale");
+        NativeMethodInfoPtr_GetAscendingNotes_Public_Static_IEnumerable_1_Note_Scale_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAscendingNotes", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.MusicTheory.Note>", "Melanchall.DryWetMidi.MusicTheory.Scale", "Melanchall.DryWetMidi.MusicTheory.Note");
+        NativeMethodInfoPtr_GetDescendingNotes_Public_Static_IEnumerable_1_Note_Scale_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetDescendingNotes", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.MusicTheory.Note>", "Melanchall.DryWetMidi.MusicTheory.Scale", "Melanchall.DryWetMidi.MusicTheory.Note");
+        NativeMethodInfoPtr_IsNoteInScale_Public_Static_Boolean_Scale_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsNoteInScale", "System.Boolean", "Melanchall.DryWetMidi.MusicTheory.Scale", "Melanchall.DryWetMidi.MusicTheory.Note");
+        NativeMethodInfoPtr_GetNextNote_Public_Static_Note_Scale_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNextNote", "Melanchall.DryWetMidi.MusicTheory.Note", "Melanchall.DryWetMidi.MusicTheory.Scale", "Melanchall.DryWetMidi.MusicTheory.Note");
+        NativeMethodInfoPtr_GetPreviousNote_Public_Static_Note_Scale_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPreviousNote", "Melanchall.DryWetMidi.MusicTheory.Note", "Melanchall.DryWetMidi.MusicTheory.Scale", "Melanchall.DryWetMidi.MusicTheory.Note");
+        NativeMethodInfoPtr_ThrowIfDegreeIsOutOfRange_Private_Static_Void_Scale_ScaleDegree_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ThrowIfDegreeIsOutOfRange", "System.Void", "Melanchall.DryWetMidi.MusicTheory.Scale", "Melanchall.DryWetMidi.MusicTheory.ScaleDegree");
+    }
+
+    /// <summary>
     /// Lists the notes of the scale as a lazily produced hosted sequence.
     /// </summary>
     public unsafe static Il2CppSystem.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.MusicTheory.Note> GetNotes(this Melanchall.DryWetMidi.MusicTheory.Scale scale)
@@ -176,6 +197,16 @@ public static class ScaleUtilities
 
         private static readonly IntPtr NativeMethodInfoPtr__GetNotes_b__0_Internal_Boolean_SevenBitNumber_0;
 
+        static __c__DisplayClass2_0()
+        {
+            // Found through the outer class, which is looked up again here by name.
+            Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.MusicTheory", "ScaleUtilities"), "<>c__DisplayClass2_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr);
+            NativeFieldInfoPtr_scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, "scale");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__GetNotes_b__0_Internal_Boolean_SevenBitNumber_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, "<GetNotes>b__0", "System.Boolean", "Melanchall.DryWetMidi.Common.SevenBitNumber");
+        }
+
         public unsafe Melanchall.DryWetMidi.MusicTheory.Scale scale
         {
             get
@@ -254,6 +285,24 @@ public static class ScaleUtilities
         private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
         private static readonly IntPtr NativeMethodInfoPtr___m__Finally1_Private_Void_0;
+
+        static _GetNotes_d__2()
+        {
+            // Found through the outer class, which is looked up again here by name.
+            Il2CppClassPointerStore<_GetNotes_d__2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.MusicTheory", "ScaleUtilities"), "<GetNotes>d__2");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetNotes_d__2>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotes_d__2>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotes_d__2>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotes_d__2>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr_scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotes_d__2>.NativeClassPtr, "scale");
+            NativeFieldInfoPtr___3__scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotes_d__2>.NativeClassPtr, "<>3__scale");
+            NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotes_d__2>.NativeClassPtr, "<>8__1");
+            NativeFieldInfoPtr__noteNumber_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotes_d__2>.NativeClassPtr, "<noteNumber>5__2");
+            NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotes_d__2>.NativeClassPtr, "<>7__wrap2");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetNotes_d__2>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetNotes_d__2>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetNotes_d__2>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+        }
 
         /// <summary>
         /// Advances the hosted iterator; after true, __2__current holds the note just produced.
@@ -469,6 +518,24 @@ public static class ScaleUtilities
 
         private static readonly IntPtr NativeMethodInfoPtr___m__Finally1_Private_Void_0;
 
+        static _GetNotesNames_d__3()
+        {
+            // Found through the outer class, which is looked up again here by name.
+            Il2CppClassPointerStore<_GetNotesNames_d__3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.MusicTheory", "ScaleUtilities"), "<GetNotesNames>d__3");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetNotesNames_d__3>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotesNames_d__3>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotesNames_d__3>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotesNames_d__3>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr_scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotesNames_d__3>.NativeClassPtr, "scale");
+            NativeFieldInfoPtr___3__scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotesNames_d__3>.NativeClassPtr, "<>3__scale");
+            NativeFieldInfoPtr__lastNoteNumber_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotesNames_d__3>.NativeClassPtr, "<lastNoteNumber>5__2");
+            NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotesNames_d__3>.NativeClassPtr, "<>7__wrap2");
+            NativeFieldInfoPtr__noteNumber_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetNotesNames_d__3>.NativeClassPtr, "<noteNumber>5__4");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetNotesNames_d__3>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetNotesNames_d__3>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetNotesNames_d__3>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+        }
+
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -642,6 +709,16 @@ public static class ScaleUtilities
 
         private static readonly IntPtr NativeMethodInfoPtr__GetAscendingNotes_b__0_Internal_Boolean_Note_0;
 
+        static __c__DisplayClass4_0()
+        {
+            // Found through the outer class, which is looked up again here by name.
+            Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.MusicTheory", "ScaleUtilities"), "<>c__DisplayClass4_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr);
+            NativeFieldInfoPtr_rootNote = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, "rootNote");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__GetAscendingNotes_b__0_Internal_Boolean_Note_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, "<GetAscendingNotes>b__0", "System.Boolean", "Melanchall.DryWetMidi.MusicTheory.Note");
+        }
+
         public unsafe Melanchall.DryWetMidi.MusicTheory.Note rootNote
         {
             get
@@ -704,6 +781,16 @@ public static class ScaleUtilities
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         private static readonly IntPtr NativeMethodInfoPtr__GetDescendingNotes_b__0_Internal_Boolean_Note_0;
+
+        static __c__DisplayClass5_0()
+        {
+            // Found through the outer class, which is looked up again here by name.
+            Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.MusicTheory", "ScaleUtilities"), "<>c__DisplayClass5_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr);
+            NativeFieldInfoPtr_rootNote = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, "rootNote");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__GetDescendingNotes_b__0_Internal_Boolean_Note_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, "<GetDescendingNotes>b__0", "System.Boolean", "Melanchall.DryWetMidi.MusicTheory.Note");
+        }
 
         public unsafe Melanchall.DryWetMidi.MusicTheory.Note rootNote
         {

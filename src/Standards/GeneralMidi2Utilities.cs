@@ -52,6 +52,24 @@ namespace Melanchall.DryWetMidi.Standards
             {
             }
 
+            /// <summary>
+            /// Resolves the nested native class and the handles that the members below use. The
+            /// tokens are unknown, so each getter is found by name and return type.
+            /// </summary>
+            static GeneralMidi2ProgramData()
+            {
+                Il2CppClassPointerStore<GeneralMidi2ProgramData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Standards", "GeneralMidi2Utilities"), "GeneralMidi2ProgramData");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GeneralMidi2ProgramData>.NativeClassPtr);
+                NativeFieldInfoPtr__GeneralMidi2Program_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GeneralMidi2ProgramData>.NativeClassPtr, "<GeneralMidi2Program>k__BackingField");
+                NativeFieldInfoPtr__GeneralMidiProgram_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GeneralMidi2ProgramData>.NativeClassPtr, "<GeneralMidiProgram>k__BackingField");
+                NativeFieldInfoPtr__BankMsb_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GeneralMidi2ProgramData>.NativeClassPtr, "<BankMsb>k__BackingField");
+                NativeFieldInfoPtr__BankLsb_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GeneralMidi2ProgramData>.NativeClassPtr, "<BankLsb>k__BackingField");
+                NativeMethodInfoPtr_get_GeneralMidi2Program_Public_GeneralMidi2Program_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneralMidi2ProgramData>.NativeClassPtr, false, "get_GeneralMidi2Program", "Melanchall.DryWetMidi.Standards.GeneralMidi2Program");
+                NativeMethodInfoPtr_get_GeneralMidiProgram_Public_GeneralMidiProgram_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneralMidi2ProgramData>.NativeClassPtr, false, "get_GeneralMidiProgram", "Melanchall.DryWetMidi.Standards.GeneralMidiProgram");
+                NativeMethodInfoPtr_get_BankMsb_Public_SevenBitNumber_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneralMidi2ProgramData>.NativeClassPtr, false, "get_BankMsb", "Melanchall.DryWetMidi.Common.SevenBitNumber");
+                NativeMethodInfoPtr_get_BankLsb_Public_SevenBitNumber_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneralMidi2ProgramData>.NativeClassPtr, false, "get_BankLsb", "Melanchall.DryWetMidi.Common.SevenBitNumber");
+            }
+
             public unsafe global::Melanchall.DryWetMidi.Standards.GeneralMidi2Program GeneralMidi2Program
             {
                 get

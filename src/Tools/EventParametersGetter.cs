@@ -90,6 +90,11 @@ public sealed class EventParametersGetter : global::Il2CppSystem.MulticastDelega
   return returned == (IntPtr)0 ? null : new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object>(returned);
  }
  
+ public static implicit operator global::Melanchall.DryWetMidi.Tools.EventParametersGetter(global::System.Func<global::Melanchall.DryWetMidi.Core.MidiEvent, global::Melanchall.DryWetMidi.Tools.MidiFileCsvConversionSettings, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object>> d)
+ {
+  return DelegateSupport.ConvertDelegate<global::Melanchall.DryWetMidi.Tools.EventParametersGetter>((global::System.Delegate)d);
+ }
+ 
  public static global::Melanchall.DryWetMidi.Tools.EventParametersGetter operator +(global::Melanchall.DryWetMidi.Tools.EventParametersGetter a, global::Melanchall.DryWetMidi.Tools.EventParametersGetter b)
  {
   // Combining goes through the native Delegate, so the invocation list lives on the runtime side.

@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Melanchall.DryWetMidi.Common;
 using Melanchall.DryWetMidi.Core;
 using Melanchall.DryWetMidi.Interaction;
 
@@ -193,7 +198,34 @@ namespace Melanchall.DryWetMidi.Tools
         /// dictionary key and T must always match.
         /// </summary>
         private static EventParametersGetter GetParameters<T>(params Func<T, MidiFileCsvConversionSettings, object>[] parametersGetters)
-            where T : MidiEvent => (e, s) => parametersGetters.Select(g => g((T)e, s)).ToArray();
+            where T : MidiEvent => (Func<MidiEvent, MidiFileCsvConversionSettings, Il2CppReferenceArray<Il2CppSystem.Object>>)((e, s) => new Il2CppReferenceArray<Il2CppSystem.Object>(parametersGetters.Select(g => ToIl2CppObject(g((T)e, s))).ToArray()));
+
+        /// <summary>
+        /// Hands one parameter value to the host: a string as a native string, a wrapper as its
+        /// native object, a number boxed in the native class of its type, null as null.
+        /// </summary>
+        private static Il2CppSystem.Object ToIl2CppObject(object value)
+        {
+            switch (value)
+            {
+                case null:
+                    return null;
+                case string text:
+                    return new Il2CppSystem.Object(IL2CPP.ManagedStringToIl2Cpp(text));
+                case Il2CppObjectBase obj:
+                    return new Il2CppSystem.Object(obj.Pointer);
+            }
+            var nativeClass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(value.GetType()).GetField("NativeClassPtr").GetValue(null);
+            var handle = GCHandle.Alloc(value, GCHandleType.Pinned);
+            try
+            {
+                return new Il2CppSystem.Object(IL2CPP.il2cpp_value_box(nativeClass, handle.AddrOfPinnedObject()));
+            }
+            finally
+            {
+                handle.Free();
+            }
+        }
 
         /// <summary>
         /// Returns the note as a string either way, so callers see the same type whichever setting

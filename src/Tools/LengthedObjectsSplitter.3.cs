@@ -1,95 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Melanchall.DryWetMidi.Interaction;
+
 namespace Melanchall.DryWetMidi.Tools
 {
     public partial class LengthedObjectsSplitter<TObject> : Il2CppSystem.Object
     {
-        public sealed partial class _SplitAtDistance_d__5 : Il2CppSystem.Object
-        {
-            /// <summary>
-            /// Tempo map held by the nested iterator. Reads yield null when the native field is
-            /// empty.
-            /// </summary>
-            public unsafe global::Melanchall.DryWetMidi.Interaction.TempoMap __3__tempoMap
-            {
-                get
-                {
-                    global::System.IntPtr pointer = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__tempoMap));
-                    // The field holds an object reference, so one pointer-sized value is read at
-                    // the field's offset.
-                    global::System.IntPtr intPtr = *(nint*)(void*)pointer;
-                    // A zero field value becomes null rather than a wrapper around a zero pointer.
-                    // Otherwise each read would return a fresh wrapper that points at the same
-                    // native object.
-                    return (intPtr == global::System.IntPtr.Zero) ? null : new global::Melanchall.DryWetMidi.Interaction.TempoMap(intPtr);
-                }
-                set
-                {
-                    global::System.IntPtr pointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    // Reference fields are written through the GC write barrier rather than by a
-                    // raw store, so the native collector sees the new reference. A plain pointer
-                    // store here could let the collector miss the object.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (global::System.IntPtr)((byte*)(void*)pointer + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__tempoMap)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-                }
-            }
-
-            /// <summary>
-            /// The splitter instance the iterator belongs to. It is wrapped as
-            /// LengthedObjectsSplitter&lt;TObject&gt; on each read.
-            /// </summary>
-            public unsafe LengthedObjectsSplitter<TObject> __4__this
-            {
-                get
-                {
-                    global::System.IntPtr pointer = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    global::System.IntPtr intPtr = *(nint*)(void*)pointer;
-                    return (intPtr == global::System.IntPtr.Zero) ? null : new LengthedObjectsSplitter<TObject>(intPtr);
-                }
-                set
-                {
-                    global::System.IntPtr pointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    // Same barrier rule as the tempo map setter.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (global::System.IntPtr)((byte*)(void*)pointer + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-                }
-            }
-
-            /// <summary>
-            /// Enumerator over TObject held in the iterator's state. Each read makes a new wrapper
-            /// around the same native pointer.
-            /// </summary>
-            public unsafe global::Il2CppSystem.Collections.Generic.IEnumerator<TObject> __7__wrap1
-            {
-                get
-                {
-                    global::System.IntPtr pointer = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
-                    global::System.IntPtr intPtr = *(nint*)(void*)pointer;
-                    return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IEnumerator<TObject>(intPtr);
-                }
-                set
-                {
-                    global::System.IntPtr pointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (global::System.IntPtr)((byte*)(void*)pointer + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-                }
-            }
-
-            /// <summary>
-            /// Split result held between steps. It follows the same null and write-barrier rules as
-            /// the other reference fields.
-            /// </summary>
-            public unsafe global::Melanchall.DryWetMidi.Interaction.SplittedLengthedObject<TObject> _parts_5__3
-            {
-                get
-                {
-                    global::System.IntPtr pointer = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parts_5__3));
-                    global::System.IntPtr intPtr = *(nint*)(void*)pointer;
-                    return (intPtr == global::System.IntPtr.Zero) ? null : new global::Melanchall.DryWetMidi.Interaction.SplittedLengthedObject<TObject>(intPtr);
-                }
-                set
-                {
-                    global::System.IntPtr pointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (global::System.IntPtr)((byte*)(void*)pointer + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parts_5__3)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-                }
-            }
-        }
-
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Melanchall.DryWetMidi.Tools.LengthedObjectsSplitter`1/<SplitAtDistance>d__6")]
         public sealed partial class _SplitAtDistance_d__6 : Il2CppSystem.Object
         {
@@ -382,6 +301,92 @@ namespace Melanchall.DryWetMidi.Tools
                 set
                 {
                     *(global::Melanchall.DryWetMidi.Tools.LengthedObjectTarget*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__from)) = value;
+                }
+            }
+
+            /// <summary>
+            /// Each read finds the field offset through the runtime rather than a fixed number, so
+            /// access follows the loaded class layout. A zero pointer reads back as null.
+            /// </summary>
+            public unsafe TempoMap tempoMap
+            {
+                get
+                {
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tempoMap);
+                    IntPtr pointer = *(IntPtr*)fieldAddress.ToPointer();
+                    return (pointer != IntPtr.Zero) ? new TempoMap(pointer) : null;
+                }
+                set
+                {
+                    IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    // The store goes through the runtime's write barrier so the native garbage
+                    // collector sees the new reference. A null value clears the field, but the owner
+                    // itself must be non-null.
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tempoMap), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            public unsafe TempoMap __3__tempoMap
+            {
+                get
+                {
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__tempoMap);
+                    IntPtr pointer = *(IntPtr*)fieldAddress.ToPointer();
+                    return (pointer != IntPtr.Zero) ? new TempoMap(pointer) : null;
+                }
+                set
+                {
+                    IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__tempoMap), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            public unsafe LengthedObjectsSplitter<TObject> __4__this
+            {
+                get
+                {
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    IntPtr pointer = *(IntPtr*)fieldAddress.ToPointer();
+                    // Each read wraps the native pointer in a new managed object, so two reads of the
+                    // same field give distinct wrappers around one native instance.
+                    return (pointer != IntPtr.Zero) ? new LengthedObjectsSplitter<TObject>(pointer) : null;
+                }
+                set
+                {
+                    IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<TObject> __7__wrap1
+            {
+                get
+                {
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
+                    IntPtr pointer = *(IntPtr*)fieldAddress.ToPointer();
+                    return (pointer != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<TObject>(pointer) : null;
+                }
+                set
+                {
+                    IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            public unsafe SplittedLengthedObject<TObject> _parts_5__3
+            {
+                get
+                {
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parts_5__3);
+                    IntPtr pointer = *(IntPtr*)fieldAddress.ToPointer();
+                    return (pointer != IntPtr.Zero) ? new SplittedLengthedObject<TObject>(pointer) : null;
+                }
+                set
+                {
+                    // As with the other fields, the write barrier is needed here. Assigning null
+                    // leaves a zero pointer, which the getter turns back into null.
+                    IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parts_5__3), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

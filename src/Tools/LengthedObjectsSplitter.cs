@@ -321,6 +321,19 @@ namespace Melanchall.DryWetMidi.Tools
 
         private static readonly IntPtr NativeMethodInfoPtr_SplitAtDistance_Public_IEnumerable_1_TObject_IEnumerable_1_TObject_Double_TimeSpanType_LengthedObjectTarget_TempoMap_0;
 
+        /// <summary>
+        /// Abstract natively; the call resolves the override of the actual native object.
+        /// </summary>
+        public virtual TObject CloneObject(TObject obj)
+        {
+            IntPtr intPtr0_1 = Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* intPtrPtr1_1 = stackalloc IntPtr[1];
+            *intPtrPtr1_1 = Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)obj);
+            IntPtr intPtr1_2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(intPtr0_1, NativeMethodInfoPtr_CloneObject_Protected_Abstract_Virtual_New_TObject_TObject_0), intPtr0_1, (void**)intPtrPtr1_1, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TObject>(intPtr1_2, false, true);
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_CloneObject_Protected_Abstract_Virtual_New_TObject_TObject_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_SplitObject_Protected_Abstract_Virtual_New_SplittedLengthedObject_1_TObject_TObject_Int64_0;

@@ -11,6 +11,19 @@ public static class NotesMergerUtilities
 	private static readonly nint NativeMethodInfoPtr_MergeNotes_Public_Static_Void_TrackChunk_TempoMap_NotesMergingSettings_Predicate_1_Note_0;
 	private static readonly nint NativeMethodInfoPtr_MergeNotes_Public_Static_Void_IEnumerable_1_TrackChunk_TempoMap_NotesMergingSettings_Predicate_1_Note_0;
 	private static readonly nint NativeMethodInfoPtr_MergeNotes_Public_Static_Void_MidiFile_NotesMergingSettings_Predicate_1_Note_0;
+	/// <summary>
+	/// Resolves the native class and the handles that the members below use. The tokens are unknown,
+	/// so each method is found by name and signature.
+	/// </summary>
+	static NotesMergerUtilities()
+	{
+		nint classPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Tools", "NotesMergerUtilities");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_MergeNotes_Public_Static_Void_TrackChunk_TempoMap_NotesMergingSettings_Predicate_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MergeNotes", "System.Void", "Melanchall.DryWetMidi.Core.TrackChunk", "Melanchall.DryWetMidi.Interaction.TempoMap", "Melanchall.DryWetMidi.Tools.NotesMergingSettings", "System.Predicate<Melanchall.DryWetMidi.Interaction.Note>");
+		NativeMethodInfoPtr_MergeNotes_Public_Static_Void_IEnumerable_1_TrackChunk_TempoMap_NotesMergingSettings_Predicate_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MergeNotes", "System.Void", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.TrackChunk>", "Melanchall.DryWetMidi.Interaction.TempoMap", "Melanchall.DryWetMidi.Tools.NotesMergingSettings", "System.Predicate<Melanchall.DryWetMidi.Interaction.Note>");
+		NativeMethodInfoPtr_MergeNotes_Public_Static_Void_MidiFile_NotesMergingSettings_Predicate_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MergeNotes", "System.Void", "Melanchall.DryWetMidi.Core.MidiFile", "Melanchall.DryWetMidi.Tools.NotesMergingSettings", "System.Predicate<Melanchall.DryWetMidi.Interaction.Note>");
+	}
+
 	public unsafe static void MergeNotes(this TrackChunk trackChunk, TempoMap tempoMap, NotesMergingSettings settings = null, Il2CppSystem.Predicate<Note> filter = null)
 	{
 		nint exc;
@@ -59,6 +72,15 @@ public static class NotesMergerUtilities
 		private static readonly nint NativeFieldInfoPtr_filter;
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly nint NativeMethodInfoPtr__MergeNotes_b__0_Internal_Boolean_Note_0;
+		static __c__DisplayClass0_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Tools", "NotesMergerUtilities"), "<>c__DisplayClass0_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr);
+			NativeFieldInfoPtr_filter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, "filter");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__MergeNotes_b__0_Internal_Boolean_Note_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, false, "<MergeNotes>b__0", "System.Boolean", "Melanchall.DryWetMidi.Interaction.Note");
+		}
+
 		/// <summary>
 		/// The native object is allocated first so the native constructor has an instance to run
 		/// on.
@@ -129,6 +151,16 @@ public static class NotesMergerUtilities
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__MergeNotes_b__1_0_Internal_Boolean_TrackChunk_0;
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Tools", "NotesMergerUtilities"), "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__1_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__MergeNotes_b__1_0_Internal_Boolean_TrackChunk_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<MergeNotes>b__1_0", "System.Boolean", "Melanchall.DryWetMidi.Core.TrackChunk");
+		}
+
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{

@@ -53,7 +53,7 @@ public static unsafe class IL2CPP
             return default;
         if (typeof(T) == typeof(string))
             return (T)(object)Il2CppStringToManaged(objectPointer);
-        return (T)Activator.CreateInstance(typeof(T), objectPointer);
+        return (T)Activator.CreateInstance(Il2CppClassPointerStore.WrapperOf<T>(objectPointer), objectPointer);
     }
 
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)

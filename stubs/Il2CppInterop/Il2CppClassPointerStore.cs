@@ -1,7 +1,9 @@
 // Stand-in for Il2CppInterop.Runtime.Il2CppClassPointerStore<T> (Il2CppInterop.Runtime): the native class of each
 // managed type. A wrapper's own static constructor sets it; any other T (int, string, an enum, a corlib wrapper)
-// gets the host's class of its namespace and name, closed over its type arguments.
+// gets the host's class of its namespace and name, closed over its type arguments. The classes that wrappers set are
+// remembered, so that a native object can be wrapped as the wrapper of its own class.
 using System;
+using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using Host;
 
@@ -9,18 +11,34 @@ namespace Il2CppInterop.Runtime;
 
 public static class Il2CppClassPointerStore<T>
 {
-    public static IntPtr NativeClassPtr;
+    private static IntPtr nativeClassPtr;
+
+    public static IntPtr NativeClassPtr
+    {
+        get => nativeClassPtr;
+        set
+        {
+            nativeClassPtr = value;
+            Il2CppClassPointerStore.Wrappers[value] = typeof(T);
+        }
+    }
 
     static Il2CppClassPointerStore()
     {
         RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
-        if (NativeClassPtr == IntPtr.Zero)
-            NativeClassPtr = Il2CppClassPointerStore.ClassOf(typeof(T));
+        if (nativeClassPtr == IntPtr.Zero)
+            nativeClassPtr = Il2CppClassPointerStore.ClassOf(typeof(T));
     }
 }
 
 internal static class Il2CppClassPointerStore
 {
+    internal static readonly ConcurrentDictionary<IntPtr, Type> Wrappers = new ConcurrentDictionary<IntPtr, Type>();
+
+    /// <summary>The wrapper type for a native object: the wrapper of its own class where that is a T, else T.</summary>
+    internal static Type WrapperOf<T>(IntPtr obj)
+        => Wrappers.TryGetValue(Host.NativeRuntime.GetObjectClass(obj), out var type) && typeof(T).IsAssignableFrom(type) ? type : typeof(T);
+
     internal static IntPtr ClassOf(Type type)
     {
         if (type.IsGenericType && !type.IsGenericTypeDefinition)

@@ -22,6 +22,11 @@ public partial class Object : Il2CppObjectBase
 
     /// <summary>The corlib's Equals: the same native object.</summary>
     public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
+    /// <summary>A managed comparison of two wrappers asks the corlib's Equals.</summary>
+    public override bool Equals(object obj) => obj is Object other && Equals(other);
+
+    public override int GetHashCode() => Pointer.GetHashCode();
 }
 
 public struct RuntimeTypeHandle

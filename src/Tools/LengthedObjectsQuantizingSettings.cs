@@ -1,0 +1,21 @@
+using Il2CppInterop.Runtime;
+
+namespace Melanchall.DryWetMidi.Tools;
+
+/// <summary>
+/// Managed view of the native settings base for quantizing lengthed objects, closed over the
+/// native type of TObject.
+/// </summary>
+public class LengthedObjectsQuantizingSettings<TObject> : QuantizingSettings<TObject>
+{
+	static LengthedObjectsQuantizingSettings()
+	{
+		Il2CppClassPointerStore<LengthedObjectsQuantizingSettings<TObject>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Tools", "LengthedObjectsQuantizingSettings`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TObject>.NativeClassPtr)) })).TypeHandle.value);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LengthedObjectsQuantizingSettings<TObject>>.NativeClassPtr);
+	}
+
+	public LengthedObjectsQuantizingSettings(global::System.IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}
