@@ -84,13 +84,13 @@ namespace Melanchall.DryWetMidi.Core
         public override int GetContentSize(WritingSettings settings) => Data.Length;
 
         /// <inheritdoc cref="MidiEvent.CloneEvent"/>
-        public override MidiEvent CloneEvent() => new SequencerSpecificEvent(new Il2CppStructArray<byte>(Enumerable.Range(0, Data.Length).Select(i => Data[i]).ToArray()));
+        public override MidiEvent CloneEvent() => new SequencerSpecificEvent(new Il2CppStructArray<byte>(Data.ToArray()));
 
         /// <summary>
         /// Returns a string that represents the current object.
         /// </summary>
         /// <returns>A string that represents the current object.</returns>
-        public override string ToString() => $"Data = [{string.Join(", ", Enumerable.Range(0, Data.Length).Select(i => "0x" + Convert.ToString(Data[i], 16).ToUpperInvariant()))}]";
+        public override string ToString() => $"Data = [{string.Join(", ", Data.Select(b => "0x" + Convert.ToString(b, 16).ToUpperInvariant()))}]";
 
         #endregion
     }

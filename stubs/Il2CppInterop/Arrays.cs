@@ -1,12 +1,13 @@
 // Stand-in for the array wrappers of Il2CppInterop.Runtime.InteropTypes.Arrays (Il2CppInterop.Runtime): native
-// arrays in the host's memory, filled from managed arrays and read back element by element.
+// arrays in the host's memory, filled from managed arrays and read back element by element or enumerated.
 using System;
-using System.Runtime.CompilerServices;
+using System.Collections;
+using System.Collections.Generic;
 using Host;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public abstract unsafe partial class Il2CppArrayBase<T> : Il2CppObjectBase
+public abstract unsafe partial class Il2CppArrayBase<T> : Il2CppObjectBase, IEnumerable<T>
 {
     protected Il2CppArrayBase(IntPtr pointer)
         : base(pointer)
@@ -24,6 +25,14 @@ public abstract unsafe partial class Il2CppArrayBase<T> : Il2CppObjectBase
             return ReadElement(NativeRuntime.GetArrayData(Pointer) + index * ElementSize);
         }
     }
+
+    public IEnumerator<T> GetEnumerator()
+    {
+        for (var i = 0; i < Length; i++)
+            yield return this[i];
+    }
+
+    IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
     protected abstract int ElementSize { get; }
 

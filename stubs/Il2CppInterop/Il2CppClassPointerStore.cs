@@ -46,7 +46,7 @@ internal static class Il2CppClassPointerStore
             var arguments = type.GetGenericArguments();
             var classes = new IntPtr[arguments.Length];
             for (var i = 0; i < arguments.Length; i++)
-                classes[i] = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(arguments[i]).GetField("NativeClassPtr").GetValue(null);
+                classes[i] = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(arguments[i]).GetProperty("NativeClassPtr").GetValue(null);
             return NativeRuntime.MakeGenericClass(ClassOf(type.GetGenericTypeDefinition()), classes);
         }
         if (type.IsNested)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Midi.Tests;
 
-public class CoreTests
+public class CoreTests : HostTest
 {
     [Fact]
     public void TimeDivisionEqualityIsForwardedAndFieldRoundTrips()

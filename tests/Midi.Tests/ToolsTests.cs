@@ -1,0 +1,337 @@
+using System;
+using System.Runtime.CompilerServices;
+using Host;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Melanchall.DryWetMidi.Common;
+using Melanchall.DryWetMidi.Core;
+using Melanchall.DryWetMidi.Interaction;
+using Melanchall.DryWetMidi.Tools;
+using Xunit;
+using Native2 = Il2CppSystem.Collections.Generic;
+
+namespace Midi.Tests;
+
+public class ToolsTests : HostTest
+{
+    private const string Tools = "Melanchall.DryWetMidi.Tools";
+
+    private static T NewObj<T>() where T : Il2CppObjectBase
+        => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+    private static Native2.IEnumerable<Note> NotesOf(params Note[] notes)
+    {
+        var list = new Native2.List<Note>();
+        foreach (var note in notes)
+            list.Add(note);
+        return new Native2.IEnumerable<Note>(list.Pointer);
+    }
+
+    private static SevenBitNumber Seven(byte value) => Unsafe.As<byte, SevenBitNumber>(ref value);
+
+    private static string ClassName(IntPtr klass) => NativeRuntime.GetClassName(klass);
+
+    // 18 quantizing
+
+    [Fact]
+    public void NotesQuantizerAndSettingsRunTheirNativeConstructorsOverTheClosedQuantizer()
+    {
+        IntPtr settingsThis = IntPtr.Zero, quantizerThis = IntPtr.Zero;
+        Native.Body<NotesQuantizingSettings>(100663917, (instance, args) => { settingsThis = instance; return IntPtr.Zero; });
+        Native.Body<NotesQuantizer>(100663918, (instance, args) => { quantizerThis = instance; return IntPtr.Zero; });
+
+        var settings = new NotesQuantizingSettings();
+        var quantizer = new NotesQuantizer();
+
+        Assert.Equal(settings.Pointer, settingsThis);
+        Assert.Equal(quantizer.Pointer, quantizerThis);
+        Assert.Equal(Il2CppClassPointerStore<NotesQuantizer>.NativeClassPtr, NativeRuntime.GetObjectClass(quantizer.Pointer));
+        Assert.Equal($"{Tools}.Quantizer`2[Melanchall.DryWetMidi.Interaction.Note,{Tools}.NotesQuantizingSettings]",
+            ClassName(Il2CppClassPointerStore<Quantizer<Note, NotesQuantizingSettings>>.NativeClassPtr));
+    }
+
+    [Fact]
+    public void EachClosedQuantizerTypeHasItsOwnNativeClassAndMethods()
+    {
+        var notes = Il2CppClassPointerStore<LengthedObjectsQuantizer<Note, NotesQuantizingSettings>>.NativeClassPtr;
+        var chords = Il2CppClassPointerStore<LengthedObjectsQuantizer<Chord, ChordsQuantizingSettings>>.NativeClassPtr;
+        var ran = IntPtr.Zero;
+        Native.Body<LengthedObjectsQuantizer<Note, NotesQuantizingSettings>>(100663905, (instance, args) => { ran = instance; return IntPtr.Zero; });
+
+        var quantizer = new LengthedObjectsQuantizer<Note, NotesQuantizingSettings>();
+        new LengthedObjectsQuantizer<Chord, ChordsQuantizingSettings>();
+
+        Assert.NotEqual(notes, chords);
+        Assert.Equal(quantizer.Pointer, ran);
+        Assert.Equal(notes, NativeRuntime.GetObjectClass(quantizer.Pointer));
+        Assert.Equal($"{Tools}.QuantizingSettings`1[Melanchall.DryWetMidi.Interaction.TimedEvent]",
+            ClassName(Il2CppClassPointerStore<QuantizingSettings<TimedEvent>>.NativeClassPtr));
+    }
+
+    [Fact]
+    public void QuantizingConstructorFailureIsRaisedAsIl2CppException()
+    {
+        Native.Body<NotesQuantizer>(100663918, (instance, args) => throw new InvalidOperationException("no grid"));
+
+        var error = Assert.Throws<Il2CppException>(() => new NotesQuantizer());
+
+        Assert.Contains("no grid", error.Message);
+    }
+
+    // 19 randomizing
+
+    [Fact]
+    public void RandomizingFilterIsPassedAndReadBackAsThePredicatePointerWithNullKeptNull()
+    {
+        var constructed = IntPtr.Zero;
+        Native.Body<NotesRandomizingSettings>(100663964, (instance, args) => { constructed = instance; return IntPtr.Zero; });
+        var settings = new NotesRandomizingSettings();
+        var filter = NewObj<Il2CppSystem.Predicate<Note>>();
+        var stored = (IntPtr)1;
+        Native.Body<RandomizingSettings<Note>>(100663943, (instance, args) =>
+        {
+            Assert.Equal(settings.Pointer, instance);
+            stored = Native.Arg(args, 0);
+            return IntPtr.Zero;
+        });
+        Native.Body<RandomizingSettings<Note>>(100663942, (instance, args) => stored);
+
+        settings.Filter = filter;
+        var read = settings.Filter;
+        settings.Filter = null;
+
+        Assert.Equal(settings.Pointer, constructed);
+        Assert.Equal(filter.Pointer, read.Pointer);
+        Assert.Equal(IntPtr.Zero, stored);
+        Assert.Null(settings.Filter);
+    }
+
+    [Fact]
+    public void NotesRandomizerConstructsOnItsClassAndRaisesNativeFailures()
+    {
+        var constructed = IntPtr.Zero;
+        Native.Body<NotesRandomizer>(100663965, (instance, args) => { constructed = instance; return IntPtr.Zero; });
+
+        var randomizer = new NotesRandomizer();
+        Native.Body<RandomizingSettings<Note>>(100663942, (instance, args) => throw new InvalidOperationException("filter"));
+
+        Assert.Equal(randomizer.Pointer, constructed);
+        Assert.Equal(Il2CppClassPointerStore<NotesRandomizer>.NativeClassPtr, NativeRuntime.GetObjectClass(randomizer.Pointer));
+        Assert.Equal($"{Tools}.Randomizer`2[Melanchall.DryWetMidi.Interaction.Note,{Tools}.NotesRandomizingSettings]",
+            ClassName(Il2CppClassPointerStore<Randomizer<Note, NotesRandomizingSettings>>.NativeClassPtr));
+        Assert.Throws<Il2CppException>(() => new NotesRandomizingSettings().Filter);
+    }
+
+    // 20 splitting
+
+    [Fact]
+    public void SplitByStepPassesObjectsStepAndTempoMapInOrderAndWrapsTheParts()
+    {
+        var splitter = new NotesSplitter();
+        var objects = NotesOf(NewObj<Note>());
+        var step = NewObj<ITimeSpan>();
+        var tempoMap = NewObj<TempoMap>();
+        var part = NewObj<Note>();
+        var parts = NotesOf(part);
+        Native.Body<LengthedObjectsSplitter<Note>>(100663599, (instance, args) =>
+        {
+            Assert.Equal(splitter.Pointer, instance);
+            Assert.Equal(objects.Pointer, Native.Arg(args, 0));
+            Assert.Equal(step.Pointer, Native.Arg(args, 1));
+            Assert.Equal(tempoMap.Pointer, Native.Arg(args, 2));
+            return parts.Pointer;
+        });
+
+        var result = splitter.SplitByStep(objects, step, tempoMap);
+
+        Assert.Equal(part.Pointer, Assert.Single(result).Pointer);
+    }
+
+    [Fact]
+    public void SplitByGridPassesNullAsZeroKeepsANullResultNullAndRaisesFailures()
+    {
+        var splitter = new NotesSplitter();
+        var grid = NewObj<IGrid>();
+        var seen = (IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
+        Native.Body<LengthedObjectsSplitter<Note>>(100663601, (instance, args) =>
+        {
+            seen = (Native.Arg(args, 0), Native.Arg(args, 1), Native.Arg(args, 2));
+            return IntPtr.Zero;
+        });
+
+        var result = splitter.SplitByGrid(null, grid, null);
+        Native.Body<LengthedObjectsSplitter<Note>>(100663601, (instance, args) => throw new InvalidOperationException("grid"));
+
+        Assert.Null(result);
+        Assert.Equal((IntPtr.Zero, grid.Pointer, IntPtr.Zero), seen);
+        Assert.Throws<Il2CppException>(() => splitter.SplitByGrid(NotesOf(), grid, NewObj<TempoMap>()));
+    }
+
+    [Fact]
+    public void CloneObjectUsesTheNotesOverrideOrTheVirtualBaseAndWrapsTheCloneAsNote()
+    {
+        var splitter = new NotesSplitter();
+        var note = NewObj<Note>();
+        var copy = NewObj<Note>();
+        Native.Body<NotesSplitter>(100663667, (instance, args) => Native.Arg(args, 0) == note.Pointer ? copy.Pointer : IntPtr.Zero);
+        Native.Body<LengthedObjectsSplitter<Note>>(100663604, (instance, args) => Native.Arg(args, 0));
+        var plain = NewObj<LengthedObjectsSplitter<Note>>();
+
+        var fromOverride = ((LengthedObjectsSplitter<Note>)splitter).CloneObject(note);
+        var fromBase = plain.CloneObject(note);
+
+        Assert.Equal(copy.Pointer, fromOverride.Pointer);
+        Assert.IsType<Note>(fromBase);
+        Assert.Equal(note.Pointer, fromBase.Pointer);
+        Assert.Null(splitter.CloneObject(null));
+        Assert.Null(plain.CloneObject(null));
+    }
+
+    [Fact]
+    public void SplitByStepIteratorStateLivesInItsOwnNativeFields()
+    {
+        var iterator = NewObj<LengthedObjectsSplitter<Note>._SplitByStep_d__2>();
+        var step = NewObj<ITimeSpan>();
+        var splitter = new NotesSplitter();
+        Native.Body<LengthedObjectsSplitter<Note>._SplitByStep_d__2>(100663610, (instance, args) => Native.Box(instance == iterator.Pointer));
+
+        iterator.__1__state = -2;
+        iterator._endTime_5__3 = 960;
+        iterator._time_5__4 = 480;
+        iterator.step = step;
+        iterator.__4__this = splitter;
+
+        Assert.Equal((-2, 960L, 480L), (iterator.__1__state, iterator._endTime_5__3, iterator._time_5__4));
+        Assert.Equal(step.Pointer, iterator.step.Pointer);
+        Assert.Null(iterator.__3__step);
+        Assert.Equal(splitter.Pointer, iterator.__4__this.Pointer);
+        Assert.Null(iterator.tempoMap);
+        Assert.True(iterator.MoveNext());
+    }
+
+    // 21 notes merging and velocity mergers
+
+    [Fact]
+    public void MergePassesNotesTempoMapAndNullSettingsAndWrapsTheMergedNotes()
+    {
+        var merger = new NotesMerger();
+        var notes = NotesOf(NewObj<Note>(), NewObj<Note>());
+        var tempoMap = NewObj<TempoMap>();
+        var merged = NewObj<Note>();
+        var result = NotesOf(merged);
+        Native.Body<NotesMerger>(100663802, (instance, args) =>
+        {
+            Assert.Equal(merger.Pointer, instance);
+            Assert.Equal(notes.Pointer, Native.Arg(args, 0));
+            Assert.Equal(tempoMap.Pointer, Native.Arg(args, 1));
+            Assert.Equal(IntPtr.Zero, Native.Arg(args, 2));
+            return result.Pointer;
+        });
+
+        var merge = merger.Merge(notes, tempoMap);
+
+        Assert.Equal(merged.Pointer, Assert.Single(merge).Pointer);
+    }
+
+    [Fact]
+    public void MergeNotesOverloadsAreStaticCallsWithTheirArgumentsInOrder()
+    {
+        var utilities = IL2CPP.GetIl2CppClass("DryWetMidi.dll", Tools, "NotesMergerUtilities");
+        const string settingsType = Tools + ".NotesMergingSettings", filterType = "System.Predicate<Melanchall.DryWetMidi.Interaction.Note>";
+        var chunk = NewObj<TrackChunk>();
+        var file = NewObj<MidiFile>();
+        var tempoMap = NewObj<TempoMap>();
+        var settings = NewObj<NotesMergingSettings>();
+        var filter = NewObj<Il2CppSystem.Predicate<Note>>();
+        IntPtr[] chunkCall = null, fileCall = null;
+        Native.Body(IL2CPP.GetIl2CppMethod(utilities, false, "MergeNotes", "System.Void", "Melanchall.DryWetMidi.Core.TrackChunk", "Melanchall.DryWetMidi.Interaction.TempoMap", settingsType, filterType),
+            (instance, args) => { chunkCall = new[] { instance, Native.Arg(args, 0), Native.Arg(args, 1), Native.Arg(args, 2), Native.Arg(args, 3) }; return IntPtr.Zero; });
+        Native.Body(IL2CPP.GetIl2CppMethod(utilities, false, "MergeNotes", "System.Void", "Melanchall.DryWetMidi.Core.MidiFile", settingsType, filterType),
+            (instance, args) => { fileCall = new[] { instance, Native.Arg(args, 0), Native.Arg(args, 1), Native.Arg(args, 2) }; throw new InvalidOperationException("merge"); });
+
+        chunk.MergeNotes(tempoMap, settings, filter);
+        var error = Assert.Throws<Il2CppException>(() => file.MergeNotes(filter: filter));
+
+        Assert.Equal(new[] { IntPtr.Zero, chunk.Pointer, tempoMap.Pointer, settings.Pointer, filter.Pointer }, chunkCall);
+        Assert.Equal(new[] { IntPtr.Zero, file.Pointer, IntPtr.Zero, filter.Pointer }, fileCall);
+        Assert.Contains("merge", error.Message);
+    }
+
+    [Fact]
+    public void AverageVelocityIsUnboxedFromItsOwnGetterEvenThroughTheBaseType()
+    {
+        var merger = new AverageVelocityMerger();
+        Native.Body<AverageVelocityMerger>(100663845, (instance, args) => instance == merger.Pointer ? Native.Box(Seven(90)) : IntPtr.Zero);
+        Native.Body<VelocityMerger>(100663860, (instance, args) => throw new InvalidOperationException("base getter"));
+
+        Assert.Equal(90, merger.Velocity._value);
+        Assert.Equal(90, ((VelocityMerger)merger).Velocity._value);
+        Native.Body<AverageVelocityMerger>(100663845, (instance, args) => throw new InvalidOperationException("empty"));
+        Assert.Throws<Il2CppException>(() => merger.Velocity);
+    }
+
+    [Theory]
+    [InlineData(typeof(FirstVelocityMerger), 100663853u)]
+    [InlineData(typeof(LastVelocityMerger), 100663855u)]
+    [InlineData(typeof(MaxVelocityMerger), 100663857u)]
+    [InlineData(typeof(MinVelocityMerger), 100663859u)]
+    public void OtherVelocityMergersConstructOnTheirClassAndReadVelocityThroughTheBase(Type type, uint constructor)
+    {
+        var constructed = IntPtr.Zero;
+        Native.Body(IL2CPP.GetIl2CppMethodByToken(IL2CPP.GetIl2CppClass("DryWetMidi.dll", Tools, type.Name), constructor),
+            (instance, args) => { constructed = instance; return IntPtr.Zero; });
+        Native.Body<VelocityMerger>(100663860, (instance, args) => instance == constructed ? Native.Box(Seven(100)) : IntPtr.Zero);
+
+        var merger = (VelocityMerger)Activator.CreateInstance(type);
+
+        Assert.Equal(merger.Pointer, constructed);
+        Assert.Equal(100, merger.Velocity._value);
+    }
+
+    // 23 slicing settings and bounds
+
+    [Fact]
+    public void SliceSettingsConstructNativelyAndUnboxEachFlagFromItsOwnGetter()
+    {
+        var constructed = IntPtr.Zero;
+        Native.Body<SliceMidiFileSettings>(100663801, (instance, args) => { constructed = instance; return IntPtr.Zero; });
+        Native.Body<SliceMidiFileSettings>(100663795, (instance, args) => Native.Box(instance == constructed));
+
+        var settings = new SliceMidiFileSettings();
+
+        Assert.Equal(settings.Pointer, constructed);
+        Assert.True(settings.SplitNotes);
+        Assert.False(settings.PreserveTimes);
+        Assert.False(settings.PreserveTrackChunks);
+    }
+
+    [Fact]
+    public void ConstantBoundsPassLeftBeforeRightAndASingleSizeAlone()
+    {
+        var left = NewObj<ITimeSpan>();
+        var right = NewObj<ITimeSpan>();
+        IntPtr[] pair = null;
+        var single = (IntPtr)1;
+        Native.Body<ConstantBounds>(100663946, (instance, args) => { pair = new[] { instance, Native.Arg(args, 0), Native.Arg(args, 1) }; return IntPtr.Zero; });
+        Native.Body<ConstantBounds>(100663945, (instance, args) => { single = Native.Arg(args, 0); return IntPtr.Zero; });
+
+        var bounds = new ConstantBounds(left, right);
+        new ConstantBounds(null);
+
+        Assert.Equal(new[] { bounds.Pointer, left.Pointer, right.Pointer }, pair);
+        Assert.Equal(IntPtr.Zero, single);
+    }
+
+    [Fact]
+    public void BoundSizesAreWrappedZeroGivesNullAndFailuresAreRaised()
+    {
+        var bounds = NewObj<ConstantBounds>();
+        var left = NewObj<ITimeSpan>();
+        Native.Body<ConstantBounds>(100663947, (instance, args) => instance == bounds.Pointer ? left.Pointer : IntPtr.Zero);
+
+        Assert.Equal(left.Pointer, bounds.LeftSize.Pointer);
+        Assert.Null(bounds.RightSize);
+        Native.Body<ConstantBounds>(100663948, (instance, args) => throw new InvalidOperationException("right"));
+        Assert.Throws<Il2CppException>(() => bounds.RightSize);
+    }
+}
