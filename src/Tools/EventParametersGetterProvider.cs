@@ -215,7 +215,7 @@ namespace Melanchall.DryWetMidi.Tools
                 case Il2CppObjectBase obj:
                     return new Il2CppSystem.Object(obj.Pointer);
             }
-            var nativeClass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(value.GetType()).GetField("NativeClassPtr").GetValue(null);
+            var nativeClass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(value.GetType()).GetProperty("NativeClassPtr").GetValue(null);
             var handle = GCHandle.Alloc(value, GCHandleType.Pinned);
             try
             {

@@ -1,12 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Host;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppSystem.Collections.Generic;
 using Melanchall.DryWetMidi.Common;
 using Melanchall.DryWetMidi.Core;
 using Xunit;
+using NativeEvents = Il2CppSystem.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.MidiEvent>;
 
 namespace Midi.Tests;
 
@@ -34,7 +35,7 @@ public unsafe class CommonTests : HostTest
         });
         Native.Body<SevenBitNumber>(100666660, (instance, args) => Native.Box(Native.ArgValue<SevenBitNumber>(args, 0)._value));
 
-        var numbers = new System.Collections.Generic.List<SevenBitNumber> { (SevenBitNumber)90, (SevenBitNumber)3, (SevenBitNumber)127, (SevenBitNumber)40 };
+        var numbers = new List<SevenBitNumber> { (SevenBitNumber)90, (SevenBitNumber)3, (SevenBitNumber)127, (SevenBitNumber)40 };
         numbers.Sort();
 
         Assert.True(comparisons > 0);
@@ -97,7 +98,7 @@ public unsafe class CommonTests : HostTest
     [Fact]
     public void IsNullPassesTheNameAndNullAsZeroAndRaisesTheNativeError()
     {
-        var names = new System.Collections.Generic.List<string>();
+        var names = new List<string>();
         Native.Body<ThrowIfArgument>(100666734, (instance, args) =>
         {
             names.Add(Text(args, 0));
@@ -115,7 +116,7 @@ public unsafe class CommonTests : HostTest
     [Fact]
     public void StringCheckPassesItsThreeStringsInOrderWithNullAsZero()
     {
-        var passed = new System.Collections.Generic.List<IntPtr>();
+        var passed = new List<IntPtr>();
         Native.Body<ThrowIfArgument>(100666753, (instance, args) =>
         {
             Assert.Equal("name", Text(args, 0));
@@ -148,7 +149,7 @@ public unsafe class CommonTests : HostTest
             return IntPtr.Zero;
         });
         var note = new MidiEvent(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NoteOnEvent>.NativeClassPtr));
-        IEnumerable<MidiEvent> Events(params MidiEvent[] events) => new IEnumerable<MidiEvent>(new Il2CppReferenceArray<MidiEvent>(events).Pointer);
+        NativeEvents Events(params MidiEvent[] events) => new NativeEvents(new Il2CppReferenceArray<MidiEvent>(events).Pointer);
 
         ThrowIfArgument.ContainsNull("events", Events(note, note));
         var error = Assert.Throws<Il2CppException>(() => ThrowIfArgument.ContainsNull("events", Events(note, null)));

@@ -10,8 +10,8 @@ using Melanchall.DryWetMidi.Interaction;
 using Melanchall.DryWetMidi.Tools;
 using Xunit;
 using Native2 = Il2CppSystem.Collections.Generic;
-using NoteName = Melanchall.DryWetMidi.MusicTheory.NoteName;
 using Record = Melanchall.DryWetMidi.Tools.Record;
+using NoteName = Melanchall.DryWetMidi.MusicTheory.NoteName;
 using Parameters = Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>;
 
 namespace Midi.Tests;
@@ -20,10 +20,6 @@ public class CsvTests : HostTest
 {
     private static T NewObj<T>() where T : Il2CppObjectBase
         => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
-
-    private static SevenBitNumber Seven(byte value) => Unsafe.As<byte, SevenBitNumber>(ref value);
-
-    private static FourBitNumber Four(byte value) => Unsafe.As<byte, FourBitNumber>(ref value);
 
     /// <summary>The managed getter behind the table's entry for a type (the host runs no delegate Invoke).</summary>
     private static Func<MidiEvent, MidiFileCsvConversionSettings, Parameters> GetterOf(Type eventType)
@@ -54,19 +50,23 @@ public class CsvTests : HostTest
         return result;
     }
 
-    /// <summary>The native conversions of the number structs that the getters' (int) casts call.</summary>
-    private static void GiveNumberConversions()
-    {
-        Native.Body<SevenBitNumber>(100666660, (instance, args) => Native.Box(Native.ArgValue<SevenBitNumber>(args, 0)._value));
-        Native.Body<FourBitNumber>(100666630, (instance, args) => Native.Box(Native.ArgValue<FourBitNumber>(args, 0)._value));
-    }
-
     private static MidiFileCsvConversionSettings SettingsShowingNames(bool showNames)
     {
         var settings = NewObj<MidiFileCsvConversionSettings>();
         Native.Body(Native.Method<MidiFileCsvConversionSettings>("get_ShowNoteNameInsteadOfNoteNumber", "System.Boolean"),
             (instance, args) => instance == settings.Pointer ? Native.Box(showNames) : throw new InvalidOperationException("other settings"));
         return settings;
+    }
+
+    private static SevenBitNumber Seven(byte value) => Unsafe.As<byte, SevenBitNumber>(ref value);
+
+    private static FourBitNumber Four(byte value) => Unsafe.As<byte, FourBitNumber>(ref value);
+
+    /// <summary>The native conversions of the number structs that the getters' (int) casts call.</summary>
+    private static void GiveNumberConversions()
+    {
+        Native.Body<SevenBitNumber>(100666660, (instance, args) => Native.Box(Native.ArgValue<SevenBitNumber>(args, 0)._value));
+        Native.Body<FourBitNumber>(100666630, (instance, args) => Native.Box(Native.ArgValue<FourBitNumber>(args, 0)._value));
     }
 
     [Fact]
@@ -107,7 +107,7 @@ public class CsvTests : HostTest
     }
 
     [Fact]
-    public void MetaEventParametersKeepTheirOrderTypesAndNullText()
+    public void MetaEventNumbersKeepTheirOrderAndNativeTypes()
     {
         var settings = SettingsShowingNames(false);
         var getters = new[] { "get_Numerator", "get_Denominator", "get_ClocksPerClick", "get_ThirtySecondNotesPerBeat" };
@@ -117,14 +117,24 @@ public class CsvTests : HostTest
             Native.Body(Native.Method<TimeSignatureEvent>(getters[i], "System.Byte"), (instance, args) => Native.Box(value));
         }
         Native.Body(Native.Method<SetTempoEvent>("get_MicrosecondsPerQuarterNote", "System.Int64"), (instance, args) => Native.Box(500000L));
-        var named = new SequenceTrackNameEvent();
-        Native.Body<BaseTextEvent>(100665879, (instance, args) => instance == named.Pointer ? IL2CPP.ManagedStringToIl2Cpp("Lead") : IntPtr.Zero);
 
         Assert.Equal(new[] { "System.Byte:3", "System.Byte:4", "System.Byte:5", "System.Byte:6" },
             Describe(GetterOf(typeof(TimeSignatureEvent))(NewObj<TimeSignatureEvent>(), settings)));
         Assert.Equal(new[] { "System.Int32:500000" }, Describe(GetterOf(typeof(SetTempoEvent))(NewObj<SetTempoEvent>(), settings)));
+    }
+
+    [Fact]
+    public void TextEventParametersAreTheNativeTextWithNullKeptNull()
+    {
+        var settings = NewObj<MidiFileCsvConversionSettings>();
+        var named = new SequenceTrackNameEvent();
+        var lyric = NewObj<LyricEvent>();
+        Native.Body<BaseTextEvent>(100665879, (instance, args) =>
+            instance == named.Pointer ? IL2CPP.ManagedStringToIl2Cpp("Lead") : instance == lyric.Pointer ? IL2CPP.ManagedStringToIl2Cpp("la") : IntPtr.Zero);
+
         Assert.Equal(new[] { "System.String:Lead" }, Describe(GetterOf(typeof(SequenceTrackNameEvent))(named, settings)));
-        Assert.Equal(new[] { "null" }, Describe(GetterOf(typeof(SequenceTrackNameEvent))(new SequenceTrackNameEvent(), settings)));
+        Assert.Equal(new[] { "System.String:la" }, Describe(GetterOf(typeof(LyricEvent))(lyric, null)));
+        Assert.Equal(new[] { "null" }, Describe(GetterOf(typeof(MarkerEvent))(NewObj<MarkerEvent>(), settings)));
     }
 
     [Fact]

@@ -222,11 +222,7 @@ public unsafe class DevicesTests : HostTest
     {
         var device = new OutputDevice(NewNative<OutputDevice>());
         var managed = new Action<Il2CppSystem.Object, ErrorOccurredEventArgs>((sender, e) => { });
-        // DelegateSupport.ConvertDelegate<EventHandler<ErrorOccurredEventArgs>> cannot run here: the stand-in
-        // Il2CppClassPointerStore.ClassOf asks GetField("NativeClassPtr") of a property (see the report), so the
-        // handler's delegate object is made in the host directly.
-        var handler = new Il2CppSystem.EventHandler<ErrorOccurredEventArgs>(
-            NativeRuntime.NewDelegate(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "EventHandler`1"), managed));
+        var handler = DelegateSupport.ConvertDelegate<Il2CppSystem.EventHandler<ErrorOccurredEventArgs>>(managed);
         var passed = new System.Collections.Generic.List<IntPtr>();
         Native.Body<MidiDevice>(100665235, (instance, args) => { passed.Add(Native.Arg(args, 0)); return IntPtr.Zero; });
 
