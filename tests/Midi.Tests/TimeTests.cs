@@ -139,7 +139,7 @@ public class TimeTests : HostTest
         var ticks = LengthConverter.ConvertTo<long>(length, time, map);
 
         Assert.Equal(960, ticks);
-        Assert.Equal(new[] { time.Pointer, length.Pointer, map.Pointer }, passed);
+        Assert.Equal(new[] { length.Pointer, time.Pointer, map.Pointer }, passed);
         Assert.Throws<Il2CppException>(() => LengthConverter.ConvertFrom(length, time, null));
     }
 
@@ -219,7 +219,7 @@ public class TimeTests : HostTest
         var grid = new ArbitraryGrid(first, null, last);
         var times = grid.GetTimes(map);
 
-        Assert.Equal(new[] { first.Pointer, last.Pointer }, elements);
+        Assert.Equal(new[] { first.Pointer, IntPtr.Zero, last.Pointer }, elements);
         Assert.Equal(map.Pointer, mapPassed);
         Assert.Equal(new long[] { 0, 480, 960 }, times);
     }
