@@ -162,7 +162,7 @@ public class ReadingWritingTests : HostTest
 
         Assert.Equal("Piano", callback.Invoke(new Il2CppStructArray<byte>(new byte[] { 80, 105, 97, 110, 111 }), settings));
         Assert.Equal(settings.Pointer, settingsSeen);
-        Assert.Null(callback.Invoke(new Il2CppStructArray<byte>(0), null));
+        Assert.Null(callback.Invoke(new Il2CppStructArray<byte>(Array.Empty<byte>()), null));
         Assert.Equal(IntPtr.Zero, settingsSeen);
     }
 
