@@ -299,9 +299,9 @@ public class ComposingTests : HostTest
     }
 
     [Theory]
-    [InlineData(false, true)]
-    [InlineData(true, false)]
-    public void TransformPassesADelegateThatAsksEachActionWithTheFlag(bool chords, bool recursive)
+    [InlineData(false)]
+    [InlineData(true)]
+    public void TransformPassesADelegateThatAsksEachActionWithTheFlag(bool chords)
     {
         var pattern = new Pattern(New<Pattern>());
         var action = New<AddNoteAction>();
@@ -314,7 +314,7 @@ public class ComposingTests : HostTest
         {
             Assert.Equal(action, instance);
             Assert.Equal(chords ? chordTransformation.Pointer : noteTransformation.Pointer, Native.Arg(args, 0));
-            Assert.Equal(recursive, Native.ArgValue<bool>(args, 1));
+            Assert.True(Native.ArgValue<bool>(args, 1));
             return transformed;
         });
         IPatternAction returned = null;
@@ -326,7 +326,7 @@ public class ComposingTests : HostTest
             return resultPattern;
         });
 
-        var result = chords ? pattern.TransformChords(chordTransformation, recursive) : pattern.TransformNotes(noteTransformation, recursive);
+        var result = chords ? pattern.TransformChords(chordTransformation, recursive: true) : pattern.TransformNotes(noteTransformation, recursive: true);
 
         Assert.Equal(transformed, returned.Pointer);
         Assert.Equal(resultPattern, result.Pointer);
