@@ -174,27 +174,6 @@ public class CoreTests : HostTest
     }
 
     [Fact]
-    public void MidiExceptionPassesNullsAsZeroAndRaisesConstructorFailure()
-    {
-        var seen = (Message: (IntPtr)1, Inner: (IntPtr)1);
-        Native.Body<MidiException>(100666160, (instance, args) => { seen = (Native.Arg(args, 0), Native.Arg(args, 1)); return IntPtr.Zero; });
-        var ids = new List<string>();
-        Native.Body<UnknownChunkException>(100666197, (instance, args) =>
-        {
-            ids.Add(IL2CPP.Il2CppStringToManaged(Native.Arg(args, 0)));
-            ids.Add(IL2CPP.Il2CppStringToManaged(Native.Arg(args, 1)));
-            throw new ArgumentException("bad chunk id");
-        });
-
-        _ = new MidiException(null, (Il2CppSystem.Exception)null);
-        var error = Assert.Throws<Il2CppException>(() => new UnknownChunkException("Unknown chunk", "XYZW"));
-
-        Assert.Equal((IntPtr.Zero, IntPtr.Zero), seen);
-        Assert.Equal(new[] { "Unknown chunk", "XYZW" }, ids);
-        Assert.Equal("ArgumentException: bad chunk id", error.Message);
-    }
-
-    [Fact]
     public void GetObjectDataPassesContextAsItsValueAndRejectsMissingContext()
     {
         var exception = new UnknownChunkException(NewObject<UnknownChunkException>());

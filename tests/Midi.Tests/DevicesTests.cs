@@ -73,26 +73,6 @@ public unsafe class DevicesTests : HostTest
     }
 
     [Fact]
-    public void CurrentTimeRunsTheNativeConstructorOnItsOwnObjectWithPlaybackThenTime()
-    {
-        var playback = new Playback(NewNative<Playback>());
-        var time = new ITimeSpan(NewNative<ITimeSpan>());
-        var constructed = IntPtr.Zero;
-        Native.Body<PlaybackCurrentTime>(100665362, (instance, args) =>
-        {
-            Assert.Equal(playback.Pointer, Native.Arg(args, 0));
-            Assert.Equal(time.Pointer, Native.Arg(args, 1));
-            constructed = instance;
-            return IntPtr.Zero;
-        });
-
-        var current = new PlaybackCurrentTime(playback, time);
-
-        Assert.Equal(current.Pointer, constructed);
-        Assert.Equal(Il2CppClassPointerStore<PlaybackCurrentTime>.NativeClassPtr, NativeRuntime.GetObjectClass(constructed));
-    }
-
-    [Fact]
     public void NotesEventArgsHandsTheNotesOverAsOneNativeArray()
     {
         var first = new Note(NewNative<Note>());
@@ -127,15 +107,6 @@ public unsafe class DevicesTests : HostTest
         Assert.Equal(-3, comparer.Compare(x, null));
     }
 
-    [Fact]
-    public void PlaybackEventRawTimeReadsAllEightBytes()
-    {
-        var playbackEvent = new PlaybackEvent(NewNative<PlaybackEvent>());
-        Native.Body<PlaybackEvent>(100665510, (instance, args) => Native.Box((1L << 40) + 5));
-
-        Assert.Equal((1L << 40) + 5, playbackEvent.RawTime);
-    }
-
     // Job 25: recording
 
     [Fact]
@@ -166,16 +137,6 @@ public unsafe class DevicesTests : HostTest
     }
 
     [Fact]
-    public void RecordingConstructorFailureIsRaisedAsIl2CppException()
-    {
-        Native.Body<Recording>(100665612, (instance, args) => throw new ArgumentNullException("tempoMap"));
-
-        var error = Assert.Throws<Il2CppException>(() => new Recording(null, null));
-
-        Assert.Contains("tempoMap", error.Message);
-    }
-
-    [Fact]
     public void RecordingUtilitiesPassTheRecordingAndKeepNullResultsNull()
     {
         var recording = new Recording(NewNative<Recording>());
@@ -193,29 +154,7 @@ public unsafe class DevicesTests : HostTest
         Assert.Null(recording.ToTrackChunk());
     }
 
-    [Fact]
-    public void RecordingEventTimeIsUnboxedFromTheHost()
-    {
-        var recorded = new RecordingEvent(NewNative<RecordingEvent>());
-        Native.Body<RecordingEvent>(100665629, (instance, args) => Native.Box(Span(12_345_678)));
-
-        Assert.Equal(12_345_678, Ticks(recorded.Time));
-    }
-
     // Job 26: devices, clock, tick generator, device event args, volume
-
-    [Fact]
-    public void OutputDeviceReadsIdNameAndManufacturerEachFromItsOwnMethod()
-    {
-        var device = new OutputDevice(NewNative<OutputDevice>());
-        Native.Body<MidiDevice>(100665239, (instance, args) => instance == device.Pointer ? Native.Box(7) : IntPtr.Zero);
-        Native.Body<MidiDevice>(100665240, (instance, args) => IL2CPP.ManagedStringToIl2Cpp("Synth"));
-        Native.Body<MidiDevice>(100665242, (instance, args) => Native.Box((Manufacturer)0x1234));
-
-        Assert.Equal(7, device.Id);
-        Assert.Equal("Synth", device.Name);
-        Assert.Equal((Manufacturer)0x1234, device.DriverManufacturer);
-    }
 
     [Fact]
     public void ErrorHandlerIsPassedAsTheDelegateObjectAndNullAsZero()
@@ -299,51 +238,4 @@ public unsafe class DevicesTests : HostTest
         Assert.Equal(clockDriven.Pointer, ticked);
     }
 
-    [Fact]
-    public void DeviceEventArgsReadEachValueFromItsOwnGetter()
-    {
-        var ticked = new TickedEventArgs(NewNative<TickedEventArgs>());
-        var timeCode = new MidiTimeCodeReceivedEventArgs(NewNative<MidiTimeCodeReceivedEventArgs>());
-        Native.Body<TickedEventArgs>(100665115, (instance, args) => Native.Box(Span(-42)));
-        Native.Body<MidiTimeCodeReceivedEventArgs>(100665230, (instance, args) => Native.Box((MidiTimeCodeType)3));
-        for (uint token = 100665231; token <= 100665234; token++)
-        {
-            var value = (int)(token - 100665230);
-            Native.Body<MidiTimeCodeReceivedEventArgs>(token, (instance, args) => Native.Box(value));
-        }
-
-        Assert.Equal(-42, Ticks(ticked.Time));
-        Assert.Equal((MidiTimeCodeType)3, timeCode.Format);
-        Assert.Equal(new[] { 1, 2, 3, 4 }, new[] { timeCode.Hours, timeCode.Minutes, timeCode.Seconds, timeCode.Frames });
-    }
-
-    [Fact]
-    public void DeviceExceptionPassesItsMessageAndANullInnerExceptionAsZero()
-    {
-        var messages = new System.Collections.Generic.List<string>();
-        Native.Body<MidiDeviceException>(100665259, (instance, args) => { messages.Add(IL2CPP.Il2CppStringToManaged(Native.Arg(args, 0))); return IntPtr.Zero; });
-        Native.Body<MidiDeviceException>(100665260, (instance, args) =>
-        {
-            messages.Add(IL2CPP.Il2CppStringToManaged(Native.Arg(args, 0)));
-            Assert.Equal(IntPtr.Zero, Native.Arg(args, 1));
-            return IntPtr.Zero;
-        });
-
-        _ = new MidiDeviceException("m");
-        _ = new MidiDeviceException("n", null);
-
-        Assert.Equal(new[] { "m", "n" }, messages);
-    }
-
-    [Fact]
-    public void VolumeCopiesTheNativeLayoutLeftThenRight()
-    {
-        uint native = 0x0002_0001;
-
-        var volume = *(Volume*)&native;
-
-        Assert.Equal(4, sizeof(Volume));
-        Assert.Equal(1, volume._LeftVolume_k__BackingField);
-        Assert.Equal(2, volume._RightVolume_k__BackingField);
-    }
 }

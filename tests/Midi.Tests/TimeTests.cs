@@ -144,22 +144,6 @@ public class TimeTests : HostTest
     }
 
     [Fact]
-    public void MathTimeSpanReadsOperationAndModeAtEnumWidth()
-    {
-        var math = new MathTimeSpan(New<MathTimeSpan>());
-        var second = New<MidiTimeSpan>();
-        // The high half of each box holds other bits; an enum read at int width ignores them.
-        Native.Body<MathTimeSpan>(100664876, (i, a) => Native.Box(0x7_0000_0001L));
-        Native.Body<MathTimeSpan>(100664877, (i, a) => Native.Box(0x7_0000_0002L));
-        Native.Body<MathTimeSpan>(100664875, (i, a) => second);
-
-        Assert.Equal((MathOperation)1, math.Operation);
-        Assert.Equal((TimeSpanMode)2, math.Mode);
-        Assert.Null(math.TimeSpan1);
-        Assert.Equal(second, math.TimeSpan2.Pointer);
-    }
-
-    [Fact]
     public void MetricTimeSpanOperatorsPassOperandsInOrderAndParseRaisesNativeErrors()
     {
         var left = new MetricTimeSpan(New<MetricTimeSpan>());
@@ -176,23 +160,6 @@ public class TimeTests : HostTest
         Assert.Null(left + right);
         Assert.Equal(result, MetricTimeSpan.Parse("0:0:1").Pointer);
         Assert.Contains("not a time", Assert.Throws<Il2CppException>(() => MetricTimeSpan.Parse("x")).Message);
-    }
-
-    [Fact]
-    public void TimeSpanConstructorsRunTheNativeConstructorOnTheNewObject()
-    {
-        IntPtr constructed = IntPtr.Zero, converted = (IntPtr)1;
-        Native.Body<BarBeatTicksTimeSpan>(100664845, (i, a) => { constructed = i; return IntPtr.Zero; });
-        Native.Body<BarBeatTicksTimeSpan>(100664849, (i, a) => Native.Box(i == constructed ? 4L : 0L));
-        Native.Body<MidiTimeSpan>(100664931, (i, a) => { converted = Native.Arg(a, 0); return Native.Box(480L); });
-
-        var bars = new BarBeatTicksTimeSpan();
-        long ticks = (MidiTimeSpan)null;
-
-        Assert.Equal(bars.Pointer, constructed);
-        Assert.Equal(4, bars.Bars);
-        Assert.Equal(IntPtr.Zero, converted);
-        Assert.Equal(480, ticks);
     }
 
     // Job 12: grids

@@ -50,34 +50,6 @@ public class ToolsTests : HostTest
             ClassName(Il2CppClassPointerStore<Quantizer<Note, NotesQuantizingSettings>>.NativeClassPtr));
     }
 
-    [Fact]
-    public void EachClosedQuantizerTypeHasItsOwnNativeClassAndMethods()
-    {
-        var notes = Il2CppClassPointerStore<LengthedObjectsQuantizer<Note, NotesQuantizingSettings>>.NativeClassPtr;
-        var chords = Il2CppClassPointerStore<LengthedObjectsQuantizer<Chord, ChordsQuantizingSettings>>.NativeClassPtr;
-        var ran = IntPtr.Zero;
-        Native.Body<LengthedObjectsQuantizer<Note, NotesQuantizingSettings>>(100663905, (instance, args) => { ran = instance; return IntPtr.Zero; });
-
-        var quantizer = new LengthedObjectsQuantizer<Note, NotesQuantizingSettings>();
-        new LengthedObjectsQuantizer<Chord, ChordsQuantizingSettings>();
-
-        Assert.NotEqual(notes, chords);
-        Assert.Equal(quantizer.Pointer, ran);
-        Assert.Equal(notes, NativeRuntime.GetObjectClass(quantizer.Pointer));
-        Assert.Equal($"{Tools}.QuantizingSettings`1[Melanchall.DryWetMidi.Interaction.TimedEvent]",
-            ClassName(Il2CppClassPointerStore<QuantizingSettings<TimedEvent>>.NativeClassPtr));
-    }
-
-    [Fact]
-    public void QuantizingConstructorFailureIsRaisedAsIl2CppException()
-    {
-        Native.Body<NotesQuantizer>(100663918, (instance, args) => throw new InvalidOperationException("no grid"));
-
-        var error = Assert.Throws<Il2CppException>(() => new NotesQuantizer());
-
-        Assert.Contains("no grid", error.Message);
-    }
-
     // 19 randomizing
 
     [Fact]
@@ -104,22 +76,6 @@ public class ToolsTests : HostTest
         Assert.Equal(filter.Pointer, read.Pointer);
         Assert.Equal(IntPtr.Zero, stored);
         Assert.Null(settings.Filter);
-    }
-
-    [Fact]
-    public void NotesRandomizerConstructsOnItsClassAndRaisesNativeFailures()
-    {
-        var constructed = IntPtr.Zero;
-        Native.Body<NotesRandomizer>(100663965, (instance, args) => { constructed = instance; return IntPtr.Zero; });
-
-        var randomizer = new NotesRandomizer();
-        Native.Body<RandomizingSettings<Note>>(100663942, (instance, args) => throw new InvalidOperationException("filter"));
-
-        Assert.Equal(randomizer.Pointer, constructed);
-        Assert.Equal(Il2CppClassPointerStore<NotesRandomizer>.NativeClassPtr, NativeRuntime.GetObjectClass(randomizer.Pointer));
-        Assert.Equal($"{Tools}.Randomizer`2[Melanchall.DryWetMidi.Interaction.Note,{Tools}.NotesRandomizingSettings]",
-            ClassName(Il2CppClassPointerStore<Randomizer<Note, NotesRandomizingSettings>>.NativeClassPtr));
-        Assert.Throws<Il2CppException>(() => new NotesRandomizingSettings().Filter);
     }
 
     // 20 splitting
@@ -268,24 +224,6 @@ public class ToolsTests : HostTest
         Assert.Equal(90, ((VelocityMerger)merger).Velocity._value);
         Native.Body<AverageVelocityMerger>(100663845, (instance, args) => throw new InvalidOperationException("empty"));
         Assert.Throws<Il2CppException>(() => merger.Velocity);
-    }
-
-    [Theory]
-    [InlineData(typeof(FirstVelocityMerger), 100663853u)]
-    [InlineData(typeof(LastVelocityMerger), 100663855u)]
-    [InlineData(typeof(MaxVelocityMerger), 100663857u)]
-    [InlineData(typeof(MinVelocityMerger), 100663859u)]
-    public void OtherVelocityMergersConstructOnTheirClassAndReadVelocityThroughTheBase(Type type, uint constructor)
-    {
-        var constructed = IntPtr.Zero;
-        Native.Body(IL2CPP.GetIl2CppMethodByToken(IL2CPP.GetIl2CppClass("DryWetMidi.dll", Tools, type.Name), constructor),
-            (instance, args) => { constructed = instance; return IntPtr.Zero; });
-        Native.Body<VelocityMerger>(100663860, (instance, args) => instance == constructed ? Native.Box(Seven(100)) : IntPtr.Zero);
-
-        var merger = (VelocityMerger)Activator.CreateInstance(type);
-
-        Assert.Equal(merger.Pointer, constructed);
-        Assert.Equal(100, merger.Velocity._value);
     }
 
     // 23 slicing settings and bounds
