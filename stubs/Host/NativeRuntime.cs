@@ -42,7 +42,6 @@ public static unsafe partial class NativeRuntime
     {
         public IntPtr Handle, MethodObject;
         public MethodBody Body;
-        public string Name;
     }
 
     private sealed class FieldInfo
@@ -230,19 +229,19 @@ public static unsafe partial class NativeRuntime
 
     // Methods
 
-    public static IntPtr GetMethodByToken(IntPtr klass, uint token) => GetMethod("token|" + klass + "|" + token, "token " + token);
+    public static IntPtr GetMethodByToken(IntPtr klass, uint token) => GetMethod("token|" + klass + "|" + token);
 
     public static IntPtr GetMethodByName(IntPtr klass, bool isGeneric, string name, string returnType, string[] argumentTypes)
-        => GetMethod("name|" + klass + "|" + isGeneric + "|" + name + "|" + returnType + "|" + string.Join(",", argumentTypes), name);
+        => GetMethod("name|" + klass + "|" + isGeneric + "|" + name + "|" + returnType + "|" + string.Join(",", argumentTypes));
 
-    private static IntPtr GetMethod(string key, string name)
+    private static IntPtr GetMethod(string key)
     {
         lock (Sync)
         {
             if (!Handles.TryGetValue(key, out var handle))
             {
                 Handles[key] = handle = Allocate(16);
-                Methods[handle] = new MethodInfo { Handle = handle, Name = name };
+                Methods[handle] = new MethodInfo { Handle = handle };
             }
             return handle;
         }
@@ -277,7 +276,7 @@ public static unsafe partial class NativeRuntime
         IntPtr definition;
         lock (Sync)
             definition = MethodsByObject[methodObject].Handle;
-        return GetMethodObject(GetMethod("generic|" + definition + "|" + string.Join(",", argumentClasses), "generic method"));
+        return GetMethodObject(GetMethod("generic|" + definition + "|" + string.Join(",", argumentClasses)));
     }
 
     /// <summary>For tests only: gives a method handle a body that stands where the game's code would.</summary>

@@ -7,12 +7,9 @@ namespace Il2CppInterop.Runtime;
 
 public class Il2CppException : Exception
 {
-    public IntPtr NativeException { get; }
-
     public Il2CppException(IntPtr exception)
         : base(exception == IntPtr.Zero ? "Native exception" : NativeRuntime.GetExceptionMessage(exception))
     {
-        NativeException = exception;
     }
 
     public static void RaiseExceptionIfNecessary(IntPtr returnedException)

@@ -30,10 +30,7 @@ namespace Il2CppSystem.Reflection
 
         public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)
         {
-            var classes = new IntPtr[typeArguments.Length];
-            for (var i = 0; i < classes.Length; i++)
-                classes[i] = NativeRuntime.GetClassFromType(typeArguments[i].TypeHandle.value);
-            return new MethodInfo(NativeRuntime.MakeGenericMethod(Pointer, classes));
+            return new MethodInfo(NativeRuntime.MakeGenericMethod(Pointer, Type.ClassesOf(typeArguments)));
         }
     }
 

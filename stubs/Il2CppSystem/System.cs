@@ -47,11 +47,16 @@ public partial class Type : Object
 
     public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
     {
-        var classes = new IntPtr[typeArguments.Length];
-        for (var i = 0; i < classes.Length; i++)
-            classes[i] = NativeRuntime.GetClassFromType(typeArguments[i].TypeHandle.value);
         var definition = NativeRuntime.GetClassFromType(TypeHandle.value);
-        return internal_from_handle(NativeRuntime.GetClassType(NativeRuntime.MakeGenericClass(definition, classes)));
+        return internal_from_handle(NativeRuntime.GetClassType(NativeRuntime.MakeGenericClass(definition, ClassesOf(typeArguments))));
+    }
+
+    internal static IntPtr[] ClassesOf(Il2CppReferenceArray<Type> types)
+    {
+        var classes = new IntPtr[types.Length];
+        for (var i = 0; i < classes.Length; i++)
+            classes[i] = NativeRuntime.GetClassFromType(types[i].TypeHandle.value);
+        return classes;
     }
 }
 
@@ -177,5 +182,7 @@ public partial class Tuple<T1, T2> : Object
 /// <summary>The native TimeSpan: its ticks, eight bytes.</summary>
 public struct TimeSpan
 {
+#pragma warning disable CS0169
     private long _ticks;
+#pragma warning restore CS0169
 }
