@@ -18,14 +18,14 @@ public delegate IntPtr MethodBody(IntPtr instance, IntPtr arguments);
 public static unsafe partial class NativeRuntime
 {
     // Native objects start with the class pointer and the monitor, as IL2CPP lays them out.
-    public const int HeaderSize = 16;
+    private const int HeaderSize = 16;
     private const int FieldSlotSize = 16;
     private const int MaxFields = 4096;
     private const int ObjectSize = HeaderSize + FieldSlotSize * (MaxFields + 1);
     private const int BoxSize = 16;
     // Arrays: header, bounds pointer, length, then the elements.
-    public const int ArrayLengthOffset = 24;
-    public const int ArrayDataOffset = 32;
+    private const int ArrayLengthOffset = 24;
+    private const int ArrayDataOffset = 32;
     // Strings: header, UTF-16 length, then the characters.
     private const int StringLengthOffset = 16;
     private const int StringCharsOffset = 20;
