@@ -9,8 +9,5 @@ public sealed class ObfuscatedNameAttribute : Attribute
 {
     public ObfuscatedNameAttribute(string obfuscatedName)
     {
-        ObfuscatedName = obfuscatedName;
     }
-
-    public string ObfuscatedName { get; }
 }
