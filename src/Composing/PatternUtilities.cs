@@ -24,7 +24,7 @@ namespace Melanchall.DryWetMidi.Composing
         {
             // Anchors are compared with object.Equals, so a null anchor matches only anchor
             // actions whose anchor is null.
-            return pattern.SplitAtActions(a => a is AnchorAction && object.Equals(((AnchorAction)a).Anchor, anchor), removeEmptyPatterns);
+            return pattern.SplitAtActions(a => a.TryCast<AddAnchorAction>() != null && object.Equals(a.Cast<AddAnchorAction>().Anchor, anchor), removeEmptyPatterns);
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace Melanchall.DryWetMidi.Composing
             if (pattern == null)
                 throw new ArgumentNullException(nameof(pattern));
 
-            return pattern.SplitAtActions(a => a is AnchorAction, removeEmptyPatterns);
+            return pattern.SplitAtActions(a => a.TryCast<AddAnchorAction>() != null, removeEmptyPatterns);
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace Melanchall.DryWetMidi.Composing
         {
             // Only marker actions are matched; the given comparison rule decides which labels
             // count as equal.
-            return pattern.SplitAtActions(a => a is MarkerAction && string.Equals(((MarkerAction)a).Marker, marker, stringComparison), removeEmptyPatterns);
+            return pattern.SplitAtActions(a => a.TryCast<AddTextEventAction<Core.MarkerEvent>>() != null && string.Equals(a.Cast<AddTextEventAction<Core.MarkerEvent>>().Text, marker, stringComparison), removeEmptyPatterns);
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace Melanchall.DryWetMidi.Composing
         /// <returns>A collection of patterns which is the result of the splitting.</returns>
         public static IEnumerable<Pattern> SplitAtAllMarkers(this Pattern pattern, bool removeEmptyPatterns = false)
         {
-            return pattern.SplitAtActions(a => a is MarkerAction, removeEmptyPatterns);
+            return pattern.SplitAtActions(a => a.TryCast<AddTextEventAction<Core.MarkerEvent>>() != null, removeEmptyPatterns);
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace Melanchall.DryWetMidi.Core
             // is empty if there are none.
             var channels = new HashSet<FourBitNumber>();
 
-            foreach (var channelEvent in midiFile.GetEvents().OfType<ChannelEvent>())
+            foreach (var channelEvent in midiFile.GetEvents().Select(e => e.TryCast<ChannelEvent>()).Where(e => e != null))
             {
                 channels.Add(channelEvent.Channel);
             }

@@ -52,7 +52,7 @@ namespace Melanchall.DryWetMidi.Core
             // and chunks is enumerated twice.
             var result = new Il2CppSystem.Collections.Generic.List<MidiChunk>();
             foreach (var chunk in chunks
-                .OfType<TrackChunk>()
+                .Select(c => c.TryCast<TrackChunk>()).Where(c => c != null)
                 .Select((c, i) => new { Chunk = c, Number = GetSequenceNumber(c) ?? i })
                 .GroupBy(n => n.Number)
                 .SelectMany(g =>
@@ -62,7 +62,7 @@ namespace Melanchall.DryWetMidi.Core
                         group.Add(n.Chunk);
                     return singleTrackChunksConverter.Convert(group.Cast<Il2CppSystem.Collections.Generic.IEnumerable<MidiChunk>>());
                 })
-                .Concat(chunks.Where(c => !(c is TrackChunk))))
+                .Concat(chunks.Where(c => c.TryCast<TrackChunk>() == null)))
                 result.Add(chunk);
             return result.Cast<Il2CppSystem.Collections.Generic.IEnumerable<MidiChunk>>();
         }
@@ -71,7 +71,7 @@ namespace Melanchall.DryWetMidi.Core
         /// Only a sequence number event at delta time zero counts; a later one yields null.
         /// </summary>
         private static ushort? GetSequenceNumber(TrackChunk trackChunk) =>
-            (trackChunk.Events.Cast<Il2CppSystem.Collections.Generic.IEnumerable<MidiEvent>>().FirstOrDefault(m => m is SequenceNumberEvent && m.DeltaTime == 0) as SequenceNumberEvent)?.Number;
+            trackChunk.Events.Cast<Il2CppSystem.Collections.Generic.IEnumerable<MidiEvent>>().FirstOrDefault(m => m.TryCast<SequenceNumberEvent>() != null && m.DeltaTime == 0)?.Cast<SequenceNumberEvent>().Number;
 
         #endregion
     }

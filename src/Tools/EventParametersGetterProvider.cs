@@ -198,7 +198,7 @@ namespace Melanchall.DryWetMidi.Tools
         /// dictionary key and T must always match.
         /// </summary>
         private static EventParametersGetter GetParameters<T>(params Func<T, MidiFileCsvConversionSettings, object>[] parametersGetters)
-            where T : MidiEvent => (Func<MidiEvent, MidiFileCsvConversionSettings, Il2CppReferenceArray<Il2CppSystem.Object>>)((e, s) => new Il2CppReferenceArray<Il2CppSystem.Object>(parametersGetters.Select(g => ToIl2CppObject(g((T)e, s))).ToArray()));
+            where T : MidiEvent => (Func<MidiEvent, MidiFileCsvConversionSettings, Il2CppReferenceArray<Il2CppSystem.Object>>)((e, s) => new Il2CppReferenceArray<Il2CppSystem.Object>(parametersGetters.Select(g => ToIl2CppObject(g(e.Cast<T>(), s))).ToArray()));
 
         /// <summary>
         /// Hands one parameter value to the host: a string as a native string, a wrapper as its

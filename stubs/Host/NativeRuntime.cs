@@ -5,6 +5,8 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Host;
 
@@ -36,6 +38,8 @@ public static unsafe partial class NativeRuntime
         public string Assembly, Namespace, Name;
         public ClassInfo GenericDefinition;
         public IntPtr[] TypeArguments;
+        public IntPtr Parent;
+        public bool ParentKnown;
     }
 
     private sealed class MethodInfo
@@ -177,6 +181,45 @@ public static unsafe partial class NativeRuntime
             }
             return handle;
         }
+    }
+
+    /// <summary>Whether a class is the given ancestor or derives from it, by the game's class tree.</summary>
+    public static bool IsSameOrSubclass(IntPtr klass, IntPtr ancestor)
+    {
+        for (; klass != IntPtr.Zero; klass = GetParent(klass))
+            if (klass == ancestor)
+                return true;
+        return false;
+    }
+
+    /// <summary>
+    /// The game's class tree is that of the wrappers: a class's parent is the class of the base type of the wrapper
+    /// found by the class's namespace and name (an Il2CppSystem wrapper for the corlib), whichever wrappers ran
+    /// before. A class with no such wrapper, or whose wrapper derives from Il2CppObjectBase itself, has none.
+    /// </summary>
+    private static IntPtr GetParent(IntPtr klass)
+    {
+        ClassInfo info;
+        lock (Sync)
+            info = Classes[klass];
+        if (info.ParentKnown)
+            return info.Parent;
+        var definition = info.GenericDefinition ?? info;
+        var namespaze = definition.Namespace == "System" || definition.Namespace.StartsWith("System.") ? "Il2Cpp" + definition.Namespace : definition.Namespace;
+        var fullName = namespaze + "." + definition.Name.Replace('/', '+');
+        var parent = IntPtr.Zero;
+        foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
+        {
+            var baseType = assembly.GetType(fullName)?.BaseType;
+            if (baseType != null && baseType != typeof(Il2CppObjectBase) && typeof(Il2CppObjectBase).IsAssignableFrom(baseType) && !baseType.ContainsGenericParameters)
+                parent = Il2CppClassPointerStore.NativeClassOf(baseType);
+        }
+        lock (Sync)
+        {
+            info.Parent = parent;
+            info.ParentKnown = true;
+        }
+        return parent;
     }
 
     // Fields

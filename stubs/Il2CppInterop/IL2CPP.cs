@@ -38,7 +38,8 @@ public static unsafe class IL2CPP
 
     /// <summary>
     /// Reads a value of T at a pointer: a field address (isFieldPointer) holds the value itself or an object
-    /// pointer; a returned object is a box for a value type (valueTypeWouldBeBoxed) or the object itself.
+    /// pointer; a returned object is a box for a value type (valueTypeWouldBeBoxed) or the object itself, wrapped
+    /// as T whatever its own class, as the interop does.
     /// </summary>
     public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
     {
@@ -53,7 +54,7 @@ public static unsafe class IL2CPP
             return default;
         if (typeof(T) == typeof(string))
             return (T)(object)Il2CppStringToManaged(objectPointer);
-        return (T)Activator.CreateInstance(Il2CppClassPointerStore.WrapperOf<T>(objectPointer), objectPointer);
+        return (T)Activator.CreateInstance(typeof(T), objectPointer);
     }
 
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)

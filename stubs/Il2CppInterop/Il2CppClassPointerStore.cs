@@ -1,9 +1,7 @@
 // Stand-in for Il2CppInterop.Runtime.Il2CppClassPointerStore<T> (Il2CppInterop.Runtime): the native class of each
 // managed type. A wrapper's own static constructor sets it; any other T (int, string, an enum, a corlib wrapper)
-// gets the host's class of its namespace and name, closed over its type arguments. The classes that wrappers set are
-// remembered, so that a native object can be wrapped as the wrapper of its own class.
+// gets the host's class of its namespace and name, closed over its type arguments.
 using System;
-using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using Host;
 
@@ -11,33 +9,21 @@ namespace Il2CppInterop.Runtime;
 
 public static class Il2CppClassPointerStore<T>
 {
-    private static IntPtr nativeClassPtr;
-
-    public static IntPtr NativeClassPtr
-    {
-        get => nativeClassPtr;
-        set
-        {
-            nativeClassPtr = value;
-            Il2CppClassPointerStore.Wrappers[value] = typeof(T);
-        }
-    }
+    public static IntPtr NativeClassPtr { get; set; }
 
     static Il2CppClassPointerStore()
     {
         RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
-        if (nativeClassPtr == IntPtr.Zero)
-            nativeClassPtr = Il2CppClassPointerStore.ClassOf(typeof(T));
+        if (NativeClassPtr == IntPtr.Zero)
+            NativeClassPtr = Il2CppClassPointerStore.ClassOf(typeof(T));
     }
 }
 
 internal static class Il2CppClassPointerStore
 {
-    internal static readonly ConcurrentDictionary<IntPtr, Type> Wrappers = new ConcurrentDictionary<IntPtr, Type>();
-
-    /// <summary>The wrapper type for a native object: the wrapper of its own class where that is a T, else T.</summary>
-    internal static Type WrapperOf<T>(IntPtr obj)
-        => Wrappers.TryGetValue(Host.NativeRuntime.GetObjectClass(obj), out var type) && typeof(T).IsAssignableFrom(type) ? type : typeof(T);
+    /// <summary>The native class of a managed type, as its Il2CppClassPointerStore holds it.</summary>
+    internal static IntPtr NativeClassOf(Type type)
+        => (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
 
     internal static IntPtr ClassOf(Type type)
     {
@@ -46,7 +32,7 @@ internal static class Il2CppClassPointerStore
             var arguments = type.GetGenericArguments();
             var classes = new IntPtr[arguments.Length];
             for (var i = 0; i < arguments.Length; i++)
-                classes[i] = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(arguments[i]).GetProperty("NativeClassPtr").GetValue(null);
+                classes[i] = NativeClassOf(arguments[i]);
             return NativeRuntime.MakeGenericClass(ClassOf(type.GetGenericTypeDefinition()), classes);
         }
         if (type.IsNested)

@@ -7,6 +7,7 @@ using Melanchall.DryWetMidi.Composing;
 using Melanchall.DryWetMidi.Core;
 using Melanchall.DryWetMidi.Interaction;
 using Xunit;
+using MarkerAction = Melanchall.DryWetMidi.Composing.AddTextEventAction<Melanchall.DryWetMidi.Core.MarkerEvent>;
 using Chord = Melanchall.DryWetMidi.MusicTheory.Chord;
 using Note = Melanchall.DryWetMidi.MusicTheory.Note;
 using Octave = Melanchall.DryWetMidi.MusicTheory.Octave;
@@ -176,7 +177,7 @@ public class ComposingTests : HostTest
     {
         var first = Labelled<AddNoteAction>('N');
         var second = Labelled<AddNoteAction>('M');
-        var source = PatternOf(first, Labelled<AnchorAction>('a'), second);
+        var source = PatternOf(first, Labelled<AddAnchorAction>('a'), second);
         var read = new List<IntPtr>();
         var built = new List<IntPtr>();
         Native.Body<Pattern>(100666451, (instance, args) => { read.Add(instance); return actionsOf[instance]; });
@@ -193,6 +194,31 @@ public class ComposingTests : HostTest
         Assert.Equal(new[] { source.Pointer }, read);
         Assert.Equal(built, result.Select(p => p.Pointer));
         Assert.Equal("[N][M]", Parts());
+    }
+
+    [Fact]
+    public void PatternFromBuilderSplitsAtItsAnchorAndMarkerActions()
+    {
+        var key = New<Il2CppSystem.Object>();
+        var texts = new Dictionary<IntPtr, string>();
+        var anchors = new Dictionary<IntPtr, IntPtr>();
+        var actions = new List<IntPtr>();
+        IntPtr Add(IntPtr builder, IntPtr action) { actions.Add(action); return builder; }
+        Native.Body<PatternBuilder>(100666487, (instance, args) => Add(instance, Labelled<AddNoteAction>((char)('1' + actions.Count))));
+        Native.Body<PatternBuilder>(100666516, (instance, args) => { var a = Labelled<AddAnchorAction>('a'); anchors[a] = Native.Arg(args, 0); return Add(instance, a); });
+        Native.Body<PatternBuilder>(100666534, (instance, args) => { var m = Labelled<MarkerAction>('m'); texts[m] = IL2CPP.Il2CppStringToManaged(Native.Arg(args, 0)); return Add(instance, m); });
+        Native.Body<PatternBuilder>(100666543, (instance, args) => PatternOf(actions.ToArray()).Pointer);
+        Native.Body<AddAnchorAction>(100666384, (instance, args) => anchors[instance]);
+        Native.Body<MarkerAction>(100666398, (instance, args) => IL2CPP.ManagedStringToIl2Cpp(texts[instance]));
+        var note = new Note(New<Note>());
+        var pattern = new PatternBuilder(New<PatternBuilder>()).Note(note).Anchor(new Il2CppSystem.Object(key)).Note(note).Marker("Verse").Note(note).Build();
+
+        pattern.SplitAtAllAnchors().ToList();
+        pattern.SplitAtAnchor(new Il2CppSystem.Object(key), false).ToList();
+        pattern.SplitAtAllMarkers().ToList();
+        pattern.SplitAtMarker("verse", false, StringComparison.OrdinalIgnoreCase).ToList();
+
+        Assert.Equal("[1][3m5]" + "[1][3m5]" + "[1a3][5]" + "[1a3][5]", Parts());
     }
 
     [Theory]
@@ -227,8 +253,8 @@ public class ComposingTests : HostTest
             texts[action] = text;
             return action;
         }
-        var source = PatternOf(Labelled<AnchorAction>('a'), Marker('i', "intro"), Labelled<AddNoteAction>('N'), Marker('v', "Verse"), Marker('n', null), Labelled<AddNoteAction>('N'));
-        Native.Body(Native.Method<MarkerAction>("get_Marker", "System.String"), (instance, args) => IL2CPP.ManagedStringToIl2Cpp(texts[instance]));
+        var source = PatternOf(Labelled<AddAnchorAction>('a'), Marker('i', "intro"), Labelled<AddNoteAction>('N'), Marker('v', "Verse"), Marker('n', null), Labelled<AddNoteAction>('N'));
+        Native.Body<MarkerAction>(100666398, (instance, args) => IL2CPP.ManagedStringToIl2Cpp(texts[instance]));
 
         source.SplitAtMarker(marker, false, comparison).ToList();
 
@@ -246,12 +272,12 @@ public class ComposingTests : HostTest
         var one = New<Il2CppSystem.Object>();
         IntPtr Anchor(char label, IntPtr key)
         {
-            var action = Labelled<AnchorAction>(label);
+            var action = Labelled<AddAnchorAction>(label);
             keys[action] = key;
             return action;
         }
         var source = PatternOf(Anchor('1', one), Labelled<AddNoteAction>('N'), Anchor('2', New<Il2CppSystem.Object>()), Labelled<AddNoteAction>('N'), Anchor('0', IntPtr.Zero));
-        Native.Body(Native.Method<AnchorAction>("get_Anchor", "System.Object"), (instance, args) => keys[instance]);
+        Native.Body<AddAnchorAction>(100666384, (instance, args) => keys[instance]);
 
         var split = anchor switch
         {

@@ -88,7 +88,6 @@ public class CoreTests : HostTest
 
         Assert.Equal(new[] { new[] { first.Pointer, third.Pointer }, new[] { second.Pointer, unnumbered.Pointer } }, groups);
         Assert.Equal(new[] { first.Pointer, third.Pointer, second.Pointer, unnumbered.Pointer, unknown.Pointer }, result.Select(c => c.Pointer));
-        Assert.IsType<UnknownChunk>(result[4]);
     }
 
     [Fact]

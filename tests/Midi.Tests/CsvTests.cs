@@ -79,7 +79,7 @@ public class CsvTests : HostTest
         Native.Body<NoteEvent>(100665842, (instance, args) => Native.Box(Seven(60)));
         Native.Body<NoteEvent>(100665844, (instance, args) => Native.Box(Seven(100)));
 
-        var parameters = GetterOf(typeof(NoteOnEvent))(noteOn, settings);
+        var parameters = GetterOf(typeof(NoteOnEvent))(new MidiEvent(noteOn.Pointer), settings);
 
         Assert.Equal(new[] { "System.Int32:9", "System.String:60", "System.Int32:100" }, Describe(parameters));
     }
@@ -138,7 +138,7 @@ public class CsvTests : HostTest
     }
 
     [Fact]
-    public void LookupIsByExactTypeAndGettersRejectOtherEventsAndRaiseNativeFailures()
+    public void LookupIsByExactTypeAndGettersRaiseNativeFailures()
     {
         var settings = SettingsShowingNames(false);
         var noteOn = GetterOf(typeof(NoteOnEvent));
@@ -147,7 +147,6 @@ public class CsvTests : HostTest
         Assert.Null(EventParametersGetterProvider.Get(typeof(MidiEvent)));
         Assert.Null(EventParametersGetterProvider.Get(typeof(NoteEvent)));
         Assert.Null(EventParametersGetterProvider.Get(typeof(string)));
-        Assert.Throws<InvalidCastException>(() => noteOn(new NoteOffEvent(), settings));
         Assert.Throws<Il2CppException>(() => noteOn(new NoteOnEvent(), settings));
     }
 

@@ -154,10 +154,13 @@ public unsafe class EventsTests : HostTest
         var file = new MidiFile(New<MidiFile>());
         var channels = new Dictionary<IntPtr, byte>();
         IntPtr On<T>(byte channel) { var midiEvent = New<T>(); channels[midiEvent] = channel; return midiEvent; }
+        // A pitch-bend event whose wrapper nothing has used: its class is known to the host by name only.
+        var pitchBend = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Core", "PitchBendEvent"));
+        channels[pitchBend] = 5;
         var events = new Dictionary<IntPtr, IntPtr>
         {
             [New<TrackChunk>()] = EventList(On<NoteOnEvent>(1), New<SequenceTrackNameEvent>(), On<NoteOffEvent>(1)),
-            [New<TrackChunk>()] = EventList(On<ControlChangeEvent>(9), New<SequencerSpecificEvent>(), On<NoteOnEvent>(1)),
+            [New<TrackChunk>()] = EventList(On<ControlChangeEvent>(9), New<SequencerSpecificEvent>(), pitchBend, On<NoteOnEvent>(1)),
         };
         var chunks = new Il2CppSystem.Collections.Generic.List<TrackChunk>();
         foreach (var chunk in events.Keys)
@@ -168,7 +171,7 @@ public unsafe class EventsTests : HostTest
 
         var result = file.GetChannels();
 
-        Assert.Equal(new byte[] { 1, 9 }, result.Select(channel => channel._value).OrderBy(channel => channel));
+        Assert.Equal(new byte[] { 1, 5, 9 }, result.Select(channel => channel._value).OrderBy(channel => channel));
     }
 
     [Fact]
