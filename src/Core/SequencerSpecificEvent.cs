@@ -12,20 +12,36 @@ namespace Melanchall.DryWetMidi.Core
     /// </summary>
     public sealed class SequencerSpecificEvent : MetaEvent
     {
+        #region Fields
+
+        private static readonly IntPtr NativeFieldInfoPtr__Data_k__BackingField;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0;
+
+        #endregion
+
         #region Constructors
 
         static SequencerSpecificEvent()
         {
             Il2CppClassPointerStore<SequencerSpecificEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Core", "SequencerSpecificEvent");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SequencerSpecificEvent>.NativeClassPtr);
+            NativeFieldInfoPtr__Data_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SequencerSpecificEvent>.NativeClassPtr, "<Data>k__BackingField");
+            // The tokens of the constructors are unknown, so they are found by name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SequencerSpecificEvent>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SequencerSpecificEvent>.NativeClassPtr, false, ".ctor", "System.Void", "System.Byte[]");
         }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="SequencerSpecificEvent"/> class.
         /// </summary>
-        public SequencerSpecificEvent()
+        public unsafe SequencerSpecificEvent()
             : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SequencerSpecificEvent>.NativeClassPtr))
         {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -33,9 +49,14 @@ namespace Melanchall.DryWetMidi.Core
         /// </summary>
         /// <param name="data">Raw sequencer-specific data.</param>
         /// <exception cref="ArgumentNullException"><paramref name="data"/> is null.</exception>
-        public SequencerSpecificEvent(Il2CppStructArray<byte> data)
+        public unsafe SequencerSpecificEvent(Il2CppStructArray<byte> data)
             : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SequencerSpecificEvent>.NativeClassPtr))
         {
+            void** args = stackalloc void*[1];
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+
             // Only this constructor checks for null; the parameterless constructor and the Data
             // setter leave it unchecked.
             ThrowIfArgument.IsNull(nameof(data), data?.Cast<Il2CppSystem.Object>());
@@ -61,7 +82,19 @@ namespace Melanchall.DryWetMidi.Core
         /// Gets or sets raw sequencer-specific event.
         /// </summary>
         [SuppressMessage("Usage", "CA2227:Collection properties should be read only", Justification = "Required by design.")]
-        public Il2CppStructArray<byte> Data { get; set; }
+        public unsafe Il2CppStructArray<byte> Data
+        {
+            get
+            {
+                IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Data_k__BackingField));
+                return pointer == IntPtr.Zero ? null : new Il2CppStructArray<byte>(pointer);
+            }
+            set
+            {
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Data_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
 
         #endregion
 

@@ -44,23 +44,26 @@ public unsafe class EventsTests : HostTest
     // Job 2: MIDI events
 
     [Fact]
-    public void SequencerSpecificEventWritesItsDataThroughTheWriterAndMeasuresAndPrintsIt()
+    public void SequencerSpecificEventConstructsNativelyAndWritesMeasuresAndPrintsItsNativeData()
     {
         var checkedNames = new List<string>();
         Native.Body<ThrowIfArgument>(100666734, (instance, args) => { checkedNames.Add(Text(args, 0)); return IntPtr.Zero; });
         IntPtr writtenBy = IntPtr.Zero, written = IntPtr.Zero;
         Native.Body<MidiWriter>(100666250, (instance, args) => { writtenBy = instance; written = Native.Arg(args, 0); return IntPtr.Zero; });
-        var data = Bytes(0x0A, 0xFF, 0x01);
-        var midiEvent = new SequencerSpecificEvent(data);
+        (IntPtr, IntPtr) constructed = default;
+        Native.Body(Native.Method<SequencerSpecificEvent>(".ctor", "System.Void", "System.Byte[]"), (instance, args) => { constructed = (instance, Native.Arg(args, 0)); return IntPtr.Zero; });
+        var data = Bytes(0x43, 0x7B, 0x01);
+        var midiEvent = new SequencerSpecificEvent(new SequencerSpecificEvent(data).Pointer);
         var writer = new MidiWriter(New<MidiWriter>());
 
         midiEvent.WriteContent(writer, new WritingSettings());
 
+        Assert.Equal((midiEvent.Pointer, data.Pointer), constructed);
         Assert.Equal(new[] { "data", "writer", "settings" }, checkedNames);
         Assert.Equal(writer.Pointer, writtenBy);
         Assert.Equal(data.Pointer, written);
         Assert.Equal(3, midiEvent.GetContentSize(null));
-        Assert.Equal("Data = [0xA, 0xFF, 0x1]", midiEvent.ToString());
+        Assert.Equal("Data = [0x43, 0x7B, 0x1]", midiEvent.ToString());
     }
 
     [Fact]
@@ -92,10 +95,10 @@ public unsafe class EventsTests : HostTest
     }
 
     [Fact]
-    public void SequenceTrackNameEventSetsItsTextNativelyAndClonesAndPrintsThroughIt()
+    public void SequenceTrackNameEventPassesItsTextToTheNativeConstructorAndClonesAndPrintsThroughIt()
     {
         var texts = new Dictionary<IntPtr, IntPtr>();
-        Native.Body<BaseTextEvent>(100665880, (instance, args) => { texts[instance] = Native.Arg(args, 0); return IntPtr.Zero; });
+        Native.Body(Native.Method<SequenceTrackNameEvent>(".ctor", "System.Void", "System.String"), (instance, args) => { texts[instance] = Native.Arg(args, 0); return IntPtr.Zero; });
         Native.Body<BaseTextEvent>(100665879, (instance, args) => texts[instance]);
 
         var named = new SequenceTrackNameEvent("Piano");
