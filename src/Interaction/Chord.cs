@@ -23,6 +23,12 @@ namespace Melanchall.DryWetMidi.Interaction
         private static readonly IntPtr NativeFieldInfoPtr__Notes_k__BackingField;
 
         /// <summary>
+        /// NotesCollectionChanged handlers per native chord, so that every wrapper of a chord raises
+        /// to all of them.
+        /// </summary>
+        private static readonly Dictionary<IntPtr, Action<Chord, NotesCollectionChangedEventArgs>> NotesCollectionChangedHandlers = new Dictionary<IntPtr, Action<Chord, NotesCollectionChangedEventArgs>>();
+
+        /// <summary>
         /// These are expression trees rather than delegates so that GetNotesProperty can read the
         /// selected property from them.
         /// </summary>
@@ -37,7 +43,11 @@ namespace Melanchall.DryWetMidi.Interaction
         /// <summary>
         /// Occurs when collection of notes of the chord changed.
         /// </summary>
-        public event Action<Chord, NotesCollectionChangedEventArgs> NotesCollectionChanged;
+        public event Action<Chord, NotesCollectionChangedEventArgs> NotesCollectionChanged
+        {
+            add => NotesCollectionChangedHandlers[Pointer] = NotesCollectionChangedHandlers.GetValueOrDefault(Pointer) + value;
+            remove => NotesCollectionChangedHandlers[Pointer] = NotesCollectionChangedHandlers.GetValueOrDefault(Pointer) - value;
+        }
 
         #endregion
 
@@ -189,7 +199,7 @@ namespace Melanchall.DryWetMidi.Interaction
         {
             // The event is re-raised with the chord as sender and a copy of the arguments, not the
             // collection's own object.
-            NotesCollectionChanged?.Invoke(this, args.Clone());
+            NotesCollectionChangedHandlers.GetValueOrDefault(Pointer)?.Invoke(this, args.Clone());
         }
 
         private TValue GetNotesProperty<TValue>(Expression<Func<Note, TValue>> propertySelector)

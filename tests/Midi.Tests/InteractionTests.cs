@@ -231,17 +231,23 @@ public class InteractionTests : HostTest
     [InlineData(CollectionChangedAction.Add, true)]
     [InlineData(CollectionChangedAction.Remove, true)]
     [InlineData(CollectionChangedAction.Reset, false)]
-    public void ChordsManagerLetsChordNotesOnlyBeReset(CollectionChangedAction action, bool throws)
+    public void ChordsManagerLetsChordNotesOnlyBeResetAndTheChordReadBackRaisesTheChange(CollectionChangedAction action, bool throws)
     {
         var game = new Game();
         game.Manage(10, game.NewNote(0, 10));
-        var chordNotes = new Chord(game.AddedChords.Single()).Notes;
+        var chord = new Chord(game.AddedChords.Single());
+        var raised = 0;
+        chord.NotesCollectionChanged += (sender, args) => raised++;
         Native.Body(Native.Method<NotesCollectionChangedEventArgs>("get_Action", "Melanchall.DryWetMidi.Interaction.CollectionChangedAction"), (i, args) => Native.Box(action));
+        var change = new NotesCollectionChangedEventArgs(New<NotesCollectionChangedEventArgs>());
 
-        var error = Record.Exception(() => game.ManagerHandlerOf(chordNotes.Pointer)(chordNotes, new NotesCollectionChangedEventArgs(New<NotesCollectionChangedEventArgs>())));
+        // The game raises the chord notes' event to its handlers in the order they were added.
+        var error = Record.Exception(() => game.NoteHandlers.Where(h => h.Collection == chord.Notes.Pointer).ToList()
+            .ForEach(h => ((Action<NotesCollection, NotesCollectionChangedEventArgs>)NativeRuntime.GetManagedDelegate(h.Handler))(chord.Notes, change)));
 
         Assert.Equal(throws, error is InvalidOperationException { Message: "Chord notes can't be modified directly." });
         Assert.Equal(throws, error != null);
+        Assert.Equal(1, raised);
     }
 
     [Fact]
