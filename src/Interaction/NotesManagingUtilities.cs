@@ -35,6 +35,40 @@ namespace Melanchall.DryWetMidi.Interaction
 
         #endregion
 
+        #region Constructor
+
+        /// <summary>
+        /// Resolves the native class and the handles that the members below use. The tokens are
+        /// unknown, so each method is found by name and signature.
+        /// </summary>
+        static NotesManagingUtilities()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "NotesManagingUtilities");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_SetTimeAndLength_Public_Static_Note_Note_ITimeSpan_ITimeSpan_TempoMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetTimeAndLength", "Melanchall.DryWetMidi.Interaction.Note", "Melanchall.DryWetMidi.Interaction.Note", "Melanchall.DryWetMidi.Interaction.ITimeSpan", "Melanchall.DryWetMidi.Interaction.ITimeSpan", "Melanchall.DryWetMidi.Interaction.TempoMap");
+            NativeMethodInfoPtr_ManageNotes_Public_Static_NotesManager_EventsCollection_Comparison_1_MidiEvent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ManageNotes", "Melanchall.DryWetMidi.Interaction.NotesManager", "Melanchall.DryWetMidi.Core.EventsCollection", "System.Comparison<Melanchall.DryWetMidi.Core.MidiEvent>");
+            NativeMethodInfoPtr_ManageNotes_Public_Static_NotesManager_TrackChunk_Comparison_1_MidiEvent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ManageNotes", "Melanchall.DryWetMidi.Interaction.NotesManager", "Melanchall.DryWetMidi.Core.TrackChunk", "System.Comparison<Melanchall.DryWetMidi.Core.MidiEvent>");
+            NativeMethodInfoPtr_GetNotes_Public_Static_IEnumerable_1_Note_IEnumerable_1_MidiEvent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNotes", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.Note>", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.MidiEvent>");
+            NativeMethodInfoPtr_GetNotes_Public_Static_IEnumerable_1_Note_EventsCollection_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNotes", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.Note>", "Melanchall.DryWetMidi.Core.EventsCollection");
+            NativeMethodInfoPtr_GetNotes_Public_Static_IEnumerable_1_Note_TrackChunk_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNotes", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.Note>", "Melanchall.DryWetMidi.Core.TrackChunk");
+            NativeMethodInfoPtr_GetNotes_Public_Static_IEnumerable_1_Note_IEnumerable_1_TrackChunk_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNotes", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.Note>", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.TrackChunk>");
+            NativeMethodInfoPtr_GetNotes_Public_Static_IEnumerable_1_Note_MidiFile_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNotes", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.Note>", "Melanchall.DryWetMidi.Core.MidiFile");
+            NativeMethodInfoPtr_ProcessNotes_Public_Static_Void_EventsCollection_Action_1_Note_Predicate_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ProcessNotes", "System.Void", "Melanchall.DryWetMidi.Core.EventsCollection", "System.Action<Melanchall.DryWetMidi.Interaction.Note>", "System.Predicate<Melanchall.DryWetMidi.Interaction.Note>");
+            NativeMethodInfoPtr_ProcessNotes_Public_Static_Void_TrackChunk_Action_1_Note_Predicate_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ProcessNotes", "System.Void", "Melanchall.DryWetMidi.Core.TrackChunk", "System.Action<Melanchall.DryWetMidi.Interaction.Note>", "System.Predicate<Melanchall.DryWetMidi.Interaction.Note>");
+            NativeMethodInfoPtr_ProcessNotes_Public_Static_Void_IEnumerable_1_TrackChunk_Action_1_Note_Predicate_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ProcessNotes", "System.Void", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.TrackChunk>", "System.Action<Melanchall.DryWetMidi.Interaction.Note>", "System.Predicate<Melanchall.DryWetMidi.Interaction.Note>");
+            NativeMethodInfoPtr_ProcessNotes_Public_Static_Void_MidiFile_Action_1_Note_Predicate_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ProcessNotes", "System.Void", "Melanchall.DryWetMidi.Core.MidiFile", "System.Action<Melanchall.DryWetMidi.Interaction.Note>", "System.Predicate<Melanchall.DryWetMidi.Interaction.Note>");
+            NativeMethodInfoPtr_RemoveNotes_Public_Static_Void_EventsCollection_Predicate_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveNotes", "System.Void", "Melanchall.DryWetMidi.Core.EventsCollection", "System.Predicate<Melanchall.DryWetMidi.Interaction.Note>");
+            NativeMethodInfoPtr_RemoveNotes_Public_Static_Void_TrackChunk_Predicate_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveNotes", "System.Void", "Melanchall.DryWetMidi.Core.TrackChunk", "System.Predicate<Melanchall.DryWetMidi.Interaction.Note>");
+            NativeMethodInfoPtr_RemoveNotes_Public_Static_Void_IEnumerable_1_TrackChunk_Predicate_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveNotes", "System.Void", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.TrackChunk>", "System.Predicate<Melanchall.DryWetMidi.Interaction.Note>");
+            NativeMethodInfoPtr_RemoveNotes_Public_Static_Void_MidiFile_Predicate_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveNotes", "System.Void", "Melanchall.DryWetMidi.Core.MidiFile", "System.Predicate<Melanchall.DryWetMidi.Interaction.Note>");
+            NativeMethodInfoPtr_AddNotes_Public_Static_Void_EventsCollection_IEnumerable_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddNotes", "System.Void", "Melanchall.DryWetMidi.Core.EventsCollection", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.Note>");
+            NativeMethodInfoPtr_AddNotes_Public_Static_Void_TrackChunk_IEnumerable_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddNotes", "System.Void", "Melanchall.DryWetMidi.Core.TrackChunk", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.Note>");
+            NativeMethodInfoPtr_ToTrackChunk_Public_Static_TrackChunk_IEnumerable_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToTrackChunk", "Melanchall.DryWetMidi.Core.TrackChunk", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.Note>");
+            NativeMethodInfoPtr_ToFile_Public_Static_MidiFile_IEnumerable_1_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToFile", "Melanchall.DryWetMidi.Core.MidiFile", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.Note>");
+        }
+
+        #endregion
+
         #region Methods
 
         /// <summary>
