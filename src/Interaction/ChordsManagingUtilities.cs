@@ -57,6 +57,22 @@ public static partial class ChordsManagingUtilities
     private static readonly IntPtr NativeMethodInfoPtr_ToFile_Public_Static_MidiFile_IEnumerable_1_Chord_0;
     
     /// <summary>
+    /// Resolves the native class and the handles that the members below use. The tokens are unknown,
+    /// so each method is found by name and signature.
+    /// </summary>
+    static ChordsManagingUtilities()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "ChordsManagingUtilities");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_SetTimeAndLength_Public_Static_Chord_Chord_ITimeSpan_ITimeSpan_TempoMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetTimeAndLength", "Melanchall.DryWetMidi.Interaction.Chord", "Melanchall.DryWetMidi.Interaction.Chord", "Melanchall.DryWetMidi.Interaction.ITimeSpan", "Melanchall.DryWetMidi.Interaction.ITimeSpan", "Melanchall.DryWetMidi.Interaction.TempoMap");
+        NativeMethodInfoPtr_GetChords_Public_Static_IEnumerable_1_Chord_TrackChunk_Int64_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetChords", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.Chord>", "Melanchall.DryWetMidi.Core.TrackChunk", "System.Int64");
+        NativeMethodInfoPtr_AddChords_Public_Static_Void_EventsCollection_IEnumerable_1_Chord_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddChords", "System.Void", "Melanchall.DryWetMidi.Core.EventsCollection", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.Chord>");
+        NativeMethodInfoPtr_AddChords_Public_Static_Void_TrackChunk_IEnumerable_1_Chord_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddChords", "System.Void", "Melanchall.DryWetMidi.Core.TrackChunk", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.Chord>");
+        NativeMethodInfoPtr_ToTrackChunk_Public_Static_TrackChunk_IEnumerable_1_Chord_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToTrackChunk", "Melanchall.DryWetMidi.Core.TrackChunk", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.Chord>");
+        NativeMethodInfoPtr_ToFile_Public_Static_MidiFile_IEnumerable_1_Chord_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToFile", "Melanchall.DryWetMidi.Core.MidiFile", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.Chord>");
+    }
+    
+    /// <summary>
     /// Forwards to the native SetTimeAndLength; the chord, both spans and the tempo map go in as
     /// native object pointers, in the parameter order the native method expects.
     /// </summary>
@@ -88,6 +104,20 @@ public static partial class ChordsManagingUtilities
             obj = null;
         }
         return obj;
+    }
+    
+    /// <summary>
+    /// Gathers the chords of the track chunk natively; the tolerance goes in by address, and a zero
+    /// result comes back as null.
+    /// </summary>
+    public unsafe static Il2CppSystem.Collections.Generic.IEnumerable<Chord> GetChords(this TrackChunk trackChunk, long notesTolerance)
+    {
+        IntPtr* ptr = stackalloc IntPtr[2];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(trackChunk);
+        *(IntPtr*)((nuint)(nint)ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = (IntPtr)(&notesTolerance);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetChords_Public_Static_IEnumerable_1_Chord_TrackChunk_Int64_0, IntPtr.Zero, (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerable<Chord>(intPtr);
     }
     
 	/// <summary>
