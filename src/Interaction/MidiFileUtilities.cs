@@ -75,7 +75,7 @@ public static class MidiFileUtilities
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_GetDuration_Public_Static_TTimeSpan_MidiFile_0<TTimeSpan>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetDuration_Public_Static_TTimeSpan_MidiFile_0, IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "MidiFileUtilities"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TTimeSpan>.NativeClassPtr)) }))));
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetDuration_Public_Static_TTimeSpan_MidiFile_0;
@@ -91,6 +91,20 @@ public static class MidiFileUtilities
 	private static readonly IntPtr NativeMethodInfoPtr_Resize_Public_Static_Void_MidiFile_Double_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_ResizeByRatio_Private_Static_Void_MidiFile_Double_0;
+
+	/// <summary>
+	/// Resolves the native class and the handles that the members below use. The tokens are unknown,
+	/// so each method is found by name and signature.
+	/// </summary>
+	static MidiFileUtilities()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "MidiFileUtilities");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_GetDuration_Public_Static_TTimeSpan_MidiFile_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetDuration", "TTimeSpan", "Melanchall.DryWetMidi.Core.MidiFile");
+		NativeMethodInfoPtr_IsEmpty_Public_Static_Boolean_MidiFile_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsEmpty", "System.Boolean", "Melanchall.DryWetMidi.Core.MidiFile");
+		NativeMethodInfoPtr_ShiftEvents_Public_Static_Void_MidiFile_ITimeSpan_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ShiftEvents", "System.Void", "Melanchall.DryWetMidi.Core.MidiFile", "Melanchall.DryWetMidi.Interaction.ITimeSpan");
+		NativeMethodInfoPtr_Resize_Public_Static_Void_MidiFile_ITimeSpan_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Resize", "System.Void", "Melanchall.DryWetMidi.Core.MidiFile", "Melanchall.DryWetMidi.Interaction.ITimeSpan");
+	}
 
 	/// <summary>
 	/// Static native call, so the instance slot is zero and the file is the only argument.

@@ -18,6 +18,19 @@ namespace Melanchall.DryWetMidi.Interaction
         private static readonly IntPtr NativeMethodInfoPtr_AtTime_Public_Static_IEnumerable_1_TObject_IEnumerable_1_TObject_ITimeSpan_TempoMap_0;
 
         /// <summary>
+        /// Resolves the native class and the generic method definitions that the stores below close
+        /// over each type argument. The tokens are unknown, so each method is found by name and
+        /// signature.
+        /// </summary>
+        static TimedObjectUtilities()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "TimedObjectUtilities");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_TimeAs_Public_Static_TTime_ITimedObject_TempoMap_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "TimeAs", "TTime", "Melanchall.DryWetMidi.Interaction.ITimedObject", "Melanchall.DryWetMidi.Interaction.TempoMap");
+            NativeMethodInfoPtr_AtTime_Public_Static_IEnumerable_1_TObject_IEnumerable_1_TObject_ITimeSpan_TempoMap_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AtTime", "System.Collections.Generic.IEnumerable<TObject>", "System.Collections.Generic.IEnumerable<TObject>", "Melanchall.DryWetMidi.Interaction.ITimeSpan", "Melanchall.DryWetMidi.Interaction.TempoMap");
+        }
+
+        /// <summary>
         /// Static call, so the instance pointer is zero. The argument order must match the native
         /// parameters: object, then tempo map.
         /// </summary>
@@ -122,7 +135,7 @@ namespace Melanchall.DryWetMidi.Interaction
         /// </summary>
         private sealed class MethodInfoStoreGeneric_TimeAs_Public_Static_TTime_ITimedObject_TempoMap_0<TTime>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_TimeAs_Public_Static_TTime_ITimedObject_TempoMap_0, IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "TimedObjectUtilities"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TTime>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_AtTime_Public_Static_IEnumerable_1_TObject_IEnumerable_1_TObject_Int64_0<TObject>
@@ -136,7 +149,7 @@ namespace Melanchall.DryWetMidi.Interaction
         /// </summary>
         private sealed class MethodInfoStoreGeneric_AtTime_Public_Static_IEnumerable_1_TObject_IEnumerable_1_TObject_ITimeSpan_TempoMap_0<TObject>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AtTime_Public_Static_IEnumerable_1_TObject_IEnumerable_1_TObject_ITimeSpan_TempoMap_0, IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "TimedObjectUtilities"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TObject>.NativeClassPtr)) }))));
         }
     }
 }
