@@ -30,6 +30,16 @@ namespace Melanchall.DryWetMidi.Interaction
         private static readonly IntPtr NativeMethodInfoPtr_GetNotesAndRests_Private_Static_IEnumerable_1_ILengthedObject_IEnumerable_1_Note_Func_2_Note_TDescriptor_Boolean_Boolean_0;
 
         /// <summary>
+        /// Resolves the native class and the static field that the property below reads and writes.
+        /// </summary>
+        static GetNotesAndRestsUtilities()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "GetNotesAndRestsUtilities");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr_NoSeparationNoteDescriptor = IL2CPP.GetIl2CppField(classPtr, "NoSeparationNoteDescriptor");
+        }
+
+        /// <summary>
         /// Static descriptor shared across calls, read from and written to the native static field
         /// each time. The getter makes a new wrapper on every read, so two reads are not
         /// reference-equal.

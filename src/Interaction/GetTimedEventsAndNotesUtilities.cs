@@ -195,6 +195,29 @@ public static class GetTimedEventsAndNotesUtilities
 		private static readonly nint NativeMethodInfoPtr_GetTimedObjects_Public_IEnumerable_1_ITimedObject_0;
 
 		/// <summary>
+		/// The class is found inside the outer class by its nested name; the handles are then resolved
+		/// by name and signature, since their tokens are unknown.
+		/// </summary>
+		static NoteEventsDescriptor()
+		{
+			Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "GetTimedEventsAndNotesUtilities"), "NoteEventsDescriptor");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr);
+			NativeFieldInfoPtr__NoteOnTimedEvent_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr, "<NoteOnTimedEvent>k__BackingField");
+			NativeFieldInfoPtr__NoteOffTimedEvent_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr, "<NoteOffTimedEvent>k__BackingField");
+			NativeFieldInfoPtr__EventsTail_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr, "<EventsTail>k__BackingField");
+			NativeFieldInfoPtr__IsNoteCompleted_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr, "<IsNoteCompleted>k__BackingField");
+			NativeMethodInfoPtr__ctor_Public_Void_TimedEvent_IEnumerable_1_TimedEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr, false, ".ctor", "System.Void", "Melanchall.DryWetMidi.Interaction.TimedEvent", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.TimedEvent>");
+			NativeMethodInfoPtr_get_NoteOnTimedEvent_Public_TimedEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr, false, "get_NoteOnTimedEvent", "Melanchall.DryWetMidi.Interaction.TimedEvent");
+			NativeMethodInfoPtr_get_NoteOffTimedEvent_Public_TimedEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr, false, "get_NoteOffTimedEvent", "Melanchall.DryWetMidi.Interaction.TimedEvent");
+			NativeMethodInfoPtr_set_NoteOffTimedEvent_Private_Void_TimedEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr, false, "set_NoteOffTimedEvent", "System.Void", "Melanchall.DryWetMidi.Interaction.TimedEvent");
+			NativeMethodInfoPtr_get_EventsTail_Public_IEnumerable_1_TimedEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr, false, "get_EventsTail", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.TimedEvent>");
+			NativeMethodInfoPtr_get_IsNoteCompleted_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr, false, "get_IsNoteCompleted", "System.Boolean");
+			NativeMethodInfoPtr_CompleteNote_Public_Void_TimedEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr, false, "CompleteNote", "System.Void", "Melanchall.DryWetMidi.Interaction.TimedEvent");
+			NativeMethodInfoPtr_IsCorrespondingNoteOffEvent_Public_Boolean_NoteOffEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr, false, "IsCorrespondingNoteOffEvent", "System.Boolean", "Melanchall.DryWetMidi.Core.NoteOffEvent");
+			NativeMethodInfoPtr_GetTimedObjects_Public_IEnumerable_1_ITimedObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteEventsDescriptor>.NativeClassPtr, false, "GetTimedObjects", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.ITimedObject>");
+		}
+
+		/// <summary>
 		/// Allocates a native object first and then runs the native constructor on it; a null
 		/// argument is passed as a zero pointer and whatever the native constructor does with it
 		/// decides the outcome.
@@ -759,6 +782,20 @@ public static class GetTimedEventsAndNotesUtilities
 	private static readonly nint NativeMethodInfoPtr_GetTimedEventsAndNotes_Public_Static_IEnumerable_1_ITimedObject_IEnumerable_1_TrackChunk_0;
 
 	private static readonly nint NativeMethodInfoPtr_GetTimedEventsAndNotes_Public_Static_IEnumerable_1_ITimedObject_MidiFile_0;
+
+	/// <summary>
+	/// Resolves the native class and the handles that the members below use. The tokens are unknown,
+	/// so each method is found by name and signature.
+	/// </summary>
+	static GetTimedEventsAndNotesUtilities()
+	{
+		nint classPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "GetTimedEventsAndNotesUtilities");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_GetTimedEventsAndNotes_Public_Static_IEnumerable_1_ITimedObject_IEnumerable_1_TimedEvent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetTimedEventsAndNotes", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.ITimedObject>", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.TimedEvent>");
+		NativeMethodInfoPtr_GetTimedEventsAndNotes_Public_Static_IEnumerable_1_ITimedObject_TrackChunk_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetTimedEventsAndNotes", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.ITimedObject>", "Melanchall.DryWetMidi.Core.TrackChunk");
+		NativeMethodInfoPtr_GetTimedEventsAndNotes_Public_Static_IEnumerable_1_ITimedObject_IEnumerable_1_TrackChunk_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetTimedEventsAndNotes", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.ITimedObject>", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.TrackChunk>");
+		NativeMethodInfoPtr_GetTimedEventsAndNotes_Public_Static_IEnumerable_1_ITimedObject_MidiFile_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetTimedEventsAndNotes", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Interaction.ITimedObject>", "Melanchall.DryWetMidi.Core.MidiFile");
+	}
 
 	/// <summary>
 	/// All overloads call static native methods, so the instance pointer is zero. The result is

@@ -16,6 +16,18 @@ public static class NoteIdUtilities
 	private static readonly IntPtr NativeMethodInfoPtr_GetNoteId_Public_Static_NoteId_NoteEvent_0;
 
 	/// <summary>
+	/// Resolves the native class and the handles that the members below use. The tokens are unknown,
+	/// so each method is found by name and signature.
+	/// </summary>
+	static NoteIdUtilities()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "NoteIdUtilities");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_GetNoteId_Public_Static_NoteId_Note_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNoteId", "Melanchall.DryWetMidi.Interaction.NoteId", "Melanchall.DryWetMidi.Interaction.Note");
+		NativeMethodInfoPtr_GetNoteId_Public_Static_NoteId_NoteEvent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNoteId", "Melanchall.DryWetMidi.Interaction.NoteId", "Melanchall.DryWetMidi.Core.NoteEvent");
+	}
+
+	/// <summary>
 	/// A zero result pointer maps to null rather than to an empty wrapper.
 	/// </summary>
 	public unsafe static NoteId GetNoteId(this Note note)

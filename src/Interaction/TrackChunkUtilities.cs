@@ -18,6 +18,18 @@ public static class TrackChunkUtilities
 
 	private static readonly IntPtr NativeMethodInfoPtr_ShiftEvents_Public_Static_Void_IEnumerable_1_TrackChunk_ITimeSpan_TempoMap_0;
 
+	/// <summary>
+	/// Resolves the native class and the handles that the members below use. The tokens are unknown,
+	/// so each method is found by name and signature.
+	/// </summary>
+	static TrackChunkUtilities()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "TrackChunkUtilities");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_ShiftEvents_Public_Static_Void_TrackChunk_ITimeSpan_TempoMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ShiftEvents", "System.Void", "Melanchall.DryWetMidi.Core.TrackChunk", "Melanchall.DryWetMidi.Interaction.ITimeSpan", "Melanchall.DryWetMidi.Interaction.TempoMap");
+		NativeMethodInfoPtr_ShiftEvents_Public_Static_Void_IEnumerable_1_TrackChunk_ITimeSpan_TempoMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ShiftEvents", "System.Void", "System.Collections.Generic.IEnumerable<Melanchall.DryWetMidi.Core.TrackChunk>", "Melanchall.DryWetMidi.Interaction.ITimeSpan", "Melanchall.DryWetMidi.Interaction.TempoMap");
+	}
+
 	public unsafe static void ShiftEvents(this TrackChunk trackChunk, ITimeSpan distance, TempoMap tempoMap)
 	{
 		// Three argument slots in native order: chunk, distance, tempo map; reordering them
