@@ -105,6 +105,43 @@ public class InteractionTests : HostTest
     private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     [Fact]
+    public void ManagingUtilitiesPassArgumentsInOrderAndReadTheNativeAnswer()
+    {
+        const string I = "Melanchall.DryWetMidi.Interaction.", C = "Melanchall.DryWetMidi.Core.";
+        static string Of(string type) => "System.Collections.Generic.IEnumerable<" + type + ">";
+        static IntPtr Method(string klass, string name, string returnType, params string[] argumentTypes)
+            => IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", klass), false, name, returnType, argumentTypes);
+        // The closed instance of the generic definition, as TimeAs' store makes it for MetricTimeSpan.
+        var definition = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("DryWetMidi.dll", "Melanchall.DryWetMidi.Interaction", "TimedObjectUtilities"), true, "TimeAs", "TTime", I + "ITimedObject", I + "TempoMap");
+        var timeAs = IL2CPP.il2cpp_method_get_from_reflection(NativeRuntime.MakeGenericMethod(IL2CPP.il2cpp_method_get_object(definition, IntPtr.Zero), new[] { Il2CppClassPointerStore<MetricTimeSpan>.NativeClassPtr }));
+        var chunk = new TrackChunk(New<TrackChunk>());
+        var events = new EventsCollection(New<EventsCollection>());
+        var map = new TempoMap(New<TempoMap>());
+        IntPtr note = New<Note>(), timedEvents = New<NativeList.List<TimedEvent>>(), manager = New<NotesManager>(), metric = New<MetricTimeSpan>();
+        var passed = new List<object>();
+        Native.Body(Method("TimedEventsManagingUtilities", "GetTimedEvents", Of(I + "TimedEvent"), C + "TrackChunk"), (i, a) => { passed.Add((i, Native.Arg(a, 0))); return timedEvents; });
+        Native.Body(Method("NotesManagingUtilities", "GetNotes", Of(I + "Note"), C + "TrackChunk"), (i, a) => { passed.Add(Native.Arg(a, 0)); return IntPtr.Zero; });
+        Native.Body(Method("NotesManagingUtilities", "ManageNotes", I + "NotesManager", C + "EventsCollection", "System.Comparison<" + C + "MidiEvent>"),
+            (i, a) => { passed.Add((Native.Arg(a, 0), Native.Arg(a, 1))); return manager; });
+        Native.Body(Method("ChordsManagingUtilities", "GetChords", Of(I + "Chord"), C + "TrackChunk", "System.Int64"),
+            (i, a) => { passed.Add((Native.Arg(a, 0), Native.ArgValue<long>(a, 1))); throw new InvalidOperationException("no chords"); });
+        Native.Body(timeAs, (i, a) => { passed.Add((Native.Arg(a, 0), Native.Arg(a, 1))); return metric; });
+
+        var gotTimedEvents = chunk.GetTimedEvents();
+        var gotNotes = chunk.GetNotes();
+        var gotManager = events.ManageNotes();
+        var error = Assert.Throws<Il2CppException>(() => chunk.GetChords(25));
+        var time = new ITimedObject(note).TimeAs<MetricTimeSpan>(map);
+
+        Assert.Equal(new object[] { (IntPtr.Zero, chunk.Pointer), chunk.Pointer, (events.Pointer, IntPtr.Zero), (chunk.Pointer, 25L), (note, map.Pointer) }, passed);
+        Assert.Equal(timedEvents, gotTimedEvents.Pointer);
+        Assert.Null(gotNotes);
+        Assert.Equal(manager, gotManager.Pointer);
+        Assert.Contains("no chords", error.Message);
+        Assert.Equal(metric, time.Pointer);
+    }
+
+    [Fact]
     public void ChordHandsNotesToNativeCollectionAndForwardsEventsAndEdits()
     {
         var game = new Game();
