@@ -134,6 +134,26 @@ public sealed class ConstantBounds : Il2CppSystem.Object
 		}
 	}
 
+	/// <summary>
+	/// The time goes by address before the tempo map; the native pair comes back wrapped, and a
+	/// zero result maps to null.
+	/// </summary>
+	public unsafe Il2CppSystem.Tuple<long, long> GetBounds(long time, TempoMap tempoMap)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		global::System.IntPtr exc = default(global::System.IntPtr);
+		global::System.IntPtr* allocatedArg0 = stackalloc global::System.IntPtr[2];
+		allocatedArg0[0] = (global::System.IntPtr)(&time);
+		allocatedArg0[1] = IL2CPP.Il2CppObjectBaseToPtr(tempoMap);
+		global::System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBounds_Public_Virtual_Final_New_Tuple_2_Int64_Int64_Int64_TempoMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)allocatedArg0, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		if (!(ptr == global::System.IntPtr.Zero))
+		{
+			return new Il2CppSystem.Tuple<long, long>(ptr);
+		}
+		return null;
+	}
+
 	static ConstantBounds()
 	{
 		// This class is not generic, so the native class pointer is used as found, with no closing
@@ -146,8 +166,7 @@ public sealed class ConstantBounds : Il2CppSystem.Object
 		NativeMethodInfoPtr__ctor_Public_Void_ITimeSpan_ITimeSpan_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConstantBounds>.NativeClassPtr, 100663946);
 		NativeMethodInfoPtr_get_LeftSize_Public_ITimeSpan_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConstantBounds>.NativeClassPtr, 100663947);
 		NativeMethodInfoPtr_get_RightSize_Public_ITimeSpan_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConstantBounds>.NativeClassPtr, 100663948);
-		// Handles for the private boundary helper and the bounds method are bound though no
-		// wrapper here calls them.
+		// The handle for the private boundary helper is bound though no wrapper here calls it.
 		NativeMethodInfoPtr_CalculateBoundaryTime_Private_Static_Int64_Int64_ITimeSpan_MathOperation_TempoMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConstantBounds>.NativeClassPtr, 100663949);
 		NativeMethodInfoPtr_GetBounds_Public_Virtual_Final_New_Tuple_2_Int64_Int64_Int64_TempoMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConstantBounds>.NativeClassPtr, 100663950);
 	}

@@ -41,6 +41,22 @@ public class LengthedObjectsQuantizer<TObject, TSettings> : Quantizer<TObject, T
     }
 
     /// <summary>
+    /// Quantizes the objects in the native code; the arguments go in signature order, a null one
+    /// as zero.
+    /// </summary>
+    public unsafe void Quantize(Il2CppSystem.Collections.Generic.IEnumerable<TObject> objects, Melanchall.DryWetMidi.Interaction.IGrid grid, Melanchall.DryWetMidi.Interaction.TempoMap tempoMap, TSettings settings)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(objects);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(grid);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(tempoMap);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr(settings);
+        IntPtr exc;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Quantize_Public_Void_IEnumerable_1_TObject_IGrid_TempoMap_TSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
     /// Looks up the open native generic, then closes it with the native types of TObject and
     /// TSettings; both must already have a class pointer in the store.
     /// </summary>

@@ -26,6 +26,18 @@ namespace Melanchall.DryWetMidi.Tools
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
+        public unsafe void Randomize(Il2CppSystem.Collections.Generic.IEnumerable<TObject> objects, IBounds bounds, Melanchall.DryWetMidi.Interaction.TempoMap tempoMap, TSettings settings)
+        {
+            System.IntPtr exc;
+            System.IntPtr* native__args = stackalloc System.IntPtr[4];
+            native__args[0] = IL2CPP.Il2CppObjectBaseToPtr(objects);
+            native__args[1] = IL2CPP.Il2CppObjectBaseToPtr(bounds);
+            native__args[2] = IL2CPP.Il2CppObjectBaseToPtr(tempoMap);
+            native__args[3] = IL2CPP.Il2CppObjectBaseToPtr(settings);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Randomize_Public_Void_IEnumerable_1_TObject_IBounds_TempoMap_TSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) native__args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        
         static LengthedObjectsRandomizer()
         {
             Il2CppSystem.Type type;

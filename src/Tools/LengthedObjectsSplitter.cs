@@ -295,6 +295,25 @@ namespace Melanchall.DryWetMidi.Tools
 
         private static readonly IntPtr NativeMethodInfoPtr_SplitByStep_Public_IEnumerable_1_TObject_IEnumerable_1_TObject_ITimeSpan_TempoMap_0;
 
+        /// <summary>
+        /// The parts number and the length type are passed by address, the objects and the tempo
+        /// map as object pointers.
+        /// </summary>
+        public IEnumerable<TObject> SplitByPartsNumber(IEnumerable<TObject> objects, Int32 partsNumber, TimeSpanType lengthType, TempoMap tempoMap)
+        {
+            IntPtr intPtr0_1 = Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* intPtrPtr1_1 = stackalloc IntPtr[4];
+            *intPtrPtr1_1 = Il2CppObjectBaseToPtr(objects);
+            *(intPtrPtr1_1 + 1) = (IntPtr)(&partsNumber);
+            *(intPtrPtr1_1 + 2) = (IntPtr)(&lengthType);
+            *(intPtrPtr1_1 + 3) = Il2CppObjectBaseToPtr(tempoMap);
+            IntPtr intPtr1_2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplitByPartsNumber_Public_IEnumerable_1_TObject_IEnumerable_1_TObject_Int32_TimeSpanType_TempoMap_0, intPtr0_1, (void**)intPtrPtr1_1, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            IntPtr ptr1_2 = intPtr1_2;
+            if (intPtr1_2 == IntPtr.Zero) { return null; }
+            else { return new IEnumerable<TObject>(ptr1_2); }
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_SplitByPartsNumber_Public_IEnumerable_1_TObject_IEnumerable_1_TObject_Int32_TimeSpanType_TempoMap_0;
 
         public IEnumerable<TObject> SplitByGrid(IEnumerable<TObject> objects, IGrid grid, TempoMap tempoMap)
@@ -317,7 +336,42 @@ namespace Melanchall.DryWetMidi.Tools
 
         private static readonly IntPtr NativeMethodInfoPtr_SplitByGrid_Public_IEnumerable_1_TObject_IEnumerable_1_TObject_IGrid_TempoMap_0;
 
+        public IEnumerable<TObject> SplitAtDistance(IEnumerable<TObject> objects, ITimeSpan distance, LengthedObjectTarget from, TempoMap tempoMap)
+        {
+            IntPtr intPtr0_1 = Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* intPtrPtr1_1 = stackalloc IntPtr[4];
+            *intPtrPtr1_1 = Il2CppObjectBaseToPtr(objects);
+            *(intPtrPtr1_1 + 1) = Il2CppObjectBaseToPtr(distance);
+            *(intPtrPtr1_1 + 2) = (IntPtr)(&from);
+            *(intPtrPtr1_1 + 3) = Il2CppObjectBaseToPtr(tempoMap);
+            IntPtr intPtr1_2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplitAtDistance_Public_IEnumerable_1_TObject_IEnumerable_1_TObject_ITimeSpan_LengthedObjectTarget_TempoMap_0, intPtr0_1, (void**)intPtrPtr1_1, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            IntPtr ptr1_2 = intPtr1_2;
+            if (intPtr1_2 == IntPtr.Zero) { return null; }
+            else { return new IEnumerable<TObject>(ptr1_2); }
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_SplitAtDistance_Public_IEnumerable_1_TObject_IEnumerable_1_TObject_ITimeSpan_LengthedObjectTarget_TempoMap_0;
+
+        /// <summary>
+        /// The ratio overload: ratio, length type and target are passed by address, in signature
+        /// order between the objects and the tempo map.
+        /// </summary>
+        public IEnumerable<TObject> SplitAtDistance(IEnumerable<TObject> objects, Double ratio, TimeSpanType lengthType, LengthedObjectTarget from, TempoMap tempoMap)
+        {
+            IntPtr intPtr0_1 = Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* intPtrPtr1_1 = stackalloc IntPtr[5];
+            *intPtrPtr1_1 = Il2CppObjectBaseToPtr(objects);
+            *(intPtrPtr1_1 + 1) = (IntPtr)(&ratio);
+            *(intPtrPtr1_1 + 2) = (IntPtr)(&lengthType);
+            *(intPtrPtr1_1 + 3) = (IntPtr)(&from);
+            *(intPtrPtr1_1 + 4) = Il2CppObjectBaseToPtr(tempoMap);
+            IntPtr intPtr1_2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplitAtDistance_Public_IEnumerable_1_TObject_IEnumerable_1_TObject_Double_TimeSpanType_LengthedObjectTarget_TempoMap_0, intPtr0_1, (void**)intPtrPtr1_1, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            IntPtr ptr1_2 = intPtr1_2;
+            if (intPtr1_2 == IntPtr.Zero) { return null; }
+            else { return new IEnumerable<TObject>(ptr1_2); }
+        }
 
         private static readonly IntPtr NativeMethodInfoPtr_SplitAtDistance_Public_IEnumerable_1_TObject_IEnumerable_1_TObject_Double_TimeSpanType_LengthedObjectTarget_TempoMap_0;
 

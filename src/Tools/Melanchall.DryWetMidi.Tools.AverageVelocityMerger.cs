@@ -30,6 +30,16 @@ public sealed class AverageVelocityMerger : VelocityMerger
         }
     }
 
+    public override unsafe void Initialize(SevenBitNumber velocity)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&velocity);
+        // Invoked directly, as the getter is, since the class is sealed.
+        IL2CPP.il2cpp_runtime_invoke(AverageVelocityMerger.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_SevenBitNumber_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
     /// <summary>
     /// Allocates the native object first, then runs its native constructor. A native exception is
     /// rethrown as a managed one after the allocation has already happened.

@@ -39,6 +39,16 @@ namespace Melanchall.DryWetMidi.Tools
                 // Unboxing yields a pointer to the bool inside the box, which is read directly.
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
             }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr;
+                IntPtr* ptr = stackalloc IntPtr[1];
+                // The bool goes to the native setter by address, in the one argument slot.
+                *ptr = (IntPtr)(&value);
+                IL2CPP.il2cpp_runtime_invoke(SliceMidiFileSettings.NativeMethodInfoPtr_set_SplitNotes_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
         }
         public unsafe bool PreserveTimes
         {
@@ -50,6 +60,15 @@ namespace Melanchall.DryWetMidi.Tools
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
             }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr;
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = (IntPtr)(&value);
+                IL2CPP.il2cpp_runtime_invoke(SliceMidiFileSettings.NativeMethodInfoPtr_set_PreserveTimes_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
         }
         public unsafe bool PreserveTrackChunks
         {
@@ -60,6 +79,15 @@ namespace Melanchall.DryWetMidi.Tools
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SliceMidiFileSettings.NativeMethodInfoPtr_get_PreserveTrackChunks_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+            }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr;
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = (IntPtr)(&value);
+                IL2CPP.il2cpp_runtime_invoke(SliceMidiFileSettings.NativeMethodInfoPtr_set_PreserveTrackChunks_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
         /// <summary>

@@ -27,6 +27,28 @@ public class VelocityMerger : Il2CppSystem.Object
         }
     }
 
+    public virtual unsafe void Initialize(SevenBitNumber velocity)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* ptr = stackalloc IntPtr[1];
+        // The velocity goes by address; the lookup runs the object's own native override.
+        *ptr = (IntPtr)(&velocity);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VelocityMerger.NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_SevenBitNumber_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    /// <summary>
+    /// Abstract natively, so only the object's own override can answer.
+    /// </summary>
+    public virtual unsafe void Merge(SevenBitNumber velocity)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&velocity);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VelocityMerger.NativeMethodInfoPtr_Merge_Public_Abstract_Virtual_New_Void_SevenBitNumber_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
     public unsafe VelocityMerger()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VelocityMerger>.NativeClassPtr))
     {

@@ -34,17 +34,27 @@ public class ToolsTests : HostTest
     // 18 quantizing
 
     [Fact]
-    public void NotesQuantizerAndSettingsRunTheirNativeConstructorsOverTheClosedQuantizer()
+    public void NotesQuantizerRunsItsNativeConstructorsAndQuantizePassesItsArgumentsInOrder()
     {
         IntPtr settingsThis = IntPtr.Zero, quantizerThis = IntPtr.Zero;
+        IntPtr[] quantized = null;
         Native.Body<NotesQuantizingSettings>(100663917, (instance, args) => { settingsThis = instance; return IntPtr.Zero; });
         Native.Body<NotesQuantizer>(100663918, (instance, args) => { quantizerThis = instance; return IntPtr.Zero; });
+        Native.Body<LengthedObjectsQuantizer<Note, NotesQuantizingSettings>>(100663898, (instance, args) =>
+        {
+            quantized = new[] { instance, Native.Arg(args, 0), Native.Arg(args, 1), Native.Arg(args, 2), Native.Arg(args, 3) };
+            return IntPtr.Zero;
+        });
+        var notes = NotesOf(NewObj<Note>());
+        var grid = NewObj<IGrid>();
 
         var settings = new NotesQuantizingSettings();
         var quantizer = new NotesQuantizer();
+        quantizer.Quantize(notes, grid, null, settings);
 
         Assert.Equal(settings.Pointer, settingsThis);
         Assert.Equal(quantizer.Pointer, quantizerThis);
+        Assert.Equal(new[] { quantizer.Pointer, notes.Pointer, grid.Pointer, IntPtr.Zero, settings.Pointer }, quantized);
         Assert.Equal(Il2CppClassPointerStore<NotesQuantizer>.NativeClassPtr, NativeRuntime.GetObjectClass(quantizer.Pointer));
         Assert.Equal($"{Tools}.Quantizer`2[Melanchall.DryWetMidi.Interaction.Note,{Tools}.NotesQuantizingSettings]",
             ClassName(Il2CppClassPointerStore<Quantizer<Note, NotesQuantizingSettings>>.NativeClassPtr));
@@ -53,7 +63,7 @@ public class ToolsTests : HostTest
     // 19 randomizing
 
     [Fact]
-    public void RandomizingFilterIsPassedAndReadBackAsThePredicatePointerWithNullKeptNull()
+    public void RandomizePassesItsArgumentsInOrderAndTheFilterIsReadBackWithNullKeptNull()
     {
         var constructed = IntPtr.Zero;
         Native.Body<NotesRandomizingSettings>(100663964, (instance, args) => { constructed = instance; return IntPtr.Zero; });
@@ -68,10 +78,23 @@ public class ToolsTests : HostTest
         });
         Native.Body<RandomizingSettings<Note>>(100663942, (instance, args) => stored);
 
+        var randomizer = new NotesRandomizer();
+        var notes = NotesOf(NewObj<Note>());
+        var bounds = NewObj<IBounds>();
+        var tempoMap = NewObj<TempoMap>();
+        IntPtr[] randomized = null;
+        Native.Body<LengthedObjectsRandomizer<Note, NotesRandomizingSettings>>(100663954, (instance, args) =>
+        {
+            randomized = new[] { instance, Native.Arg(args, 0), Native.Arg(args, 1), Native.Arg(args, 2), Native.Arg(args, 3) };
+            return IntPtr.Zero;
+        });
+
         settings.Filter = filter;
         var read = settings.Filter;
         settings.Filter = null;
+        randomizer.Randomize(notes, bounds, tempoMap, settings);
 
+        Assert.Equal(new[] { randomizer.Pointer, notes.Pointer, bounds.Pointer, tempoMap.Pointer, settings.Pointer }, randomized);
         Assert.Equal(settings.Pointer, constructed);
         Assert.Equal(filter.Pointer, read.Pointer);
         Assert.Equal(IntPtr.Zero, stored);
@@ -81,7 +104,7 @@ public class ToolsTests : HostTest
     // 20 splitting
 
     [Fact]
-    public void SplitByStepPassesObjectsStepAndTempoMapInOrderAndWrapsTheParts()
+    public void SplitsPassObjectsValuesByAddressAndTempoMapInOrderAndWrapTheParts()
     {
         var splitter = new NotesSplitter();
         var objects = NotesOf(NewObj<Note>());
@@ -97,10 +120,38 @@ public class ToolsTests : HostTest
             Assert.Equal(tempoMap.Pointer, Native.Arg(args, 2));
             return parts.Pointer;
         });
+        var calls = new System.Collections.Generic.List<object[]>();
+        Native.Body<LengthedObjectsSplitter<Note>>(100663600, (instance, args) =>
+        {
+            calls.Add(new object[] { Native.Arg(args, 0), Native.ArgValue<int>(args, 1), Native.ArgValue<TimeSpanType>(args, 2), Native.Arg(args, 3) });
+            return parts.Pointer;
+        });
+        Native.Body<LengthedObjectsSplitter<Note>>(100663602, (instance, args) =>
+        {
+            calls.Add(new object[] { Native.Arg(args, 0), Native.Arg(args, 1), Native.ArgValue<LengthedObjectTarget>(args, 2), Native.Arg(args, 3) });
+            return parts.Pointer;
+        });
+        Native.Body<LengthedObjectsSplitter<Note>>(100663603, (instance, args) =>
+        {
+            calls.Add(new object[] { Native.Arg(args, 0), Native.ArgValue<double>(args, 1), Native.ArgValue<TimeSpanType>(args, 2), Native.ArgValue<LengthedObjectTarget>(args, 3), Native.Arg(args, 4) });
+            return parts.Pointer;
+        });
 
-        var result = splitter.SplitByStep(objects, step, tempoMap);
+        var results = new[]
+        {
+            splitter.SplitByStep(objects, step, tempoMap),
+            splitter.SplitByPartsNumber(objects, 3, (TimeSpanType)2, tempoMap),
+            splitter.SplitAtDistance(objects, step, (LengthedObjectTarget)1, tempoMap),
+            splitter.SplitAtDistance(objects, 0.25, (TimeSpanType)3, (LengthedObjectTarget)1, null),
+        };
 
-        Assert.Equal(part.Pointer, Assert.Single(result).Pointer);
+        Assert.Equal(new[]
+        {
+            new object[] { objects.Pointer, 3, (TimeSpanType)2, tempoMap.Pointer },
+            new object[] { objects.Pointer, step.Pointer, (LengthedObjectTarget)1, tempoMap.Pointer },
+            new object[] { objects.Pointer, 0.25, (TimeSpanType)3, (LengthedObjectTarget)1, IntPtr.Zero },
+        }, calls);
+        Assert.All(results, result => Assert.Equal(part.Pointer, Assert.Single(result).Pointer));
     }
 
     [Fact]
@@ -214,12 +265,23 @@ public class ToolsTests : HostTest
     }
 
     [Fact]
-    public void AverageVelocityIsUnboxedFromItsOwnGetterEvenThroughTheBaseType()
+    public void AverageVelocityMergerUsesItsOwnGetterAndInitializeEvenThroughTheBaseType()
     {
         var merger = new AverageVelocityMerger();
+        var other = NewObj<VelocityMerger>();
         Native.Body<AverageVelocityMerger>(100663845, (instance, args) => instance == merger.Pointer ? Native.Box(Seven(90)) : IntPtr.Zero);
         Native.Body<VelocityMerger>(100663860, (instance, args) => throw new InvalidOperationException("base getter"));
+        var calls = new System.Collections.Generic.List<(string, IntPtr, byte)>();
+        MethodBody Record(string name) => (instance, args) => { calls.Add((name, instance, Native.ArgValue<SevenBitNumber>(args, 0)._value)); return IntPtr.Zero; };
+        Native.Body<AverageVelocityMerger>(100663846, Record("average"));
+        Native.Body<VelocityMerger>(100663861, Record("base"));
+        Native.Body<VelocityMerger>(100663862, Record("merge"));
 
+        ((VelocityMerger)merger).Initialize(Seven(80));
+        other.Initialize(Seven(70));
+        merger.Merge(Seven(100));
+
+        Assert.Equal(new[] { ("average", merger.Pointer, (byte)80), ("base", other.Pointer, (byte)70), ("merge", merger.Pointer, (byte)100) }, calls);
         Assert.Equal(90, merger.Velocity._value);
         Assert.Equal(90, ((VelocityMerger)merger).Velocity._value);
         Native.Body<AverageVelocityMerger>(100663845, (instance, args) => throw new InvalidOperationException("empty"));
@@ -229,14 +291,21 @@ public class ToolsTests : HostTest
     // 23 slicing settings and bounds
 
     [Fact]
-    public void SliceSettingsConstructNativelyAndUnboxEachFlagFromItsOwnGetter()
+    public void SliceSettingsConstructNativelyPassEachFlagToItsOwnSetterAndUnboxItFromItsOwnGetter()
     {
         var constructed = IntPtr.Zero;
         Native.Body<SliceMidiFileSettings>(100663801, (instance, args) => { constructed = instance; return IntPtr.Zero; });
         Native.Body<SliceMidiFileSettings>(100663795, (instance, args) => Native.Box(instance == constructed));
+        var set = new System.Collections.Generic.List<(uint, bool)>();
+        foreach (var token in new uint[] { 100663796, 100663798, 100663800 })
+            Native.Body<SliceMidiFileSettings>(token, (instance, args) => { set.Add((token, instance == constructed && Native.ArgValue<bool>(args, 0))); return IntPtr.Zero; });
 
         var settings = new SliceMidiFileSettings();
+        settings.SplitNotes = true;
+        settings.PreserveTrackChunks = true;
+        settings.PreserveTimes = false;
 
+        Assert.Equal(new[] { (100663796u, true), (100663800u, true), (100663798u, false) }, set);
         Assert.Equal(settings.Pointer, constructed);
         Assert.True(settings.SplitNotes);
         Assert.False(settings.PreserveTimes);
@@ -261,12 +330,20 @@ public class ToolsTests : HostTest
     }
 
     [Fact]
-    public void BoundSizesAreWrappedZeroGivesNullAndFailuresAreRaised()
+    public void BoundSizesAndBoundsAreWrappedZeroGivesNullAndFailuresAreRaised()
     {
         var bounds = NewObj<ConstantBounds>();
         var left = NewObj<ITimeSpan>();
+        var tempoMap = NewObj<TempoMap>();
+        var pair = NewObj<Il2CppSystem.Tuple<long, long>>();
+        var asked = new System.Collections.Generic.List<(IntPtr, long, IntPtr)>();
         Native.Body<ConstantBounds>(100663947, (instance, args) => instance == bounds.Pointer ? left.Pointer : IntPtr.Zero);
+        Native.Body<ConstantBounds>(100663950, (instance, args) => { asked.Add((instance, Native.ArgValue<long>(args, 0), Native.Arg(args, 1))); return pair.Pointer; });
+        Native.Body<IBounds>(100663951, (instance, args) => { asked.Add((instance, Native.ArgValue<long>(args, 0), Native.Arg(args, 1))); return IntPtr.Zero; });
 
+        Assert.Equal(pair.Pointer, bounds.GetBounds(960, tempoMap).Pointer);
+        Assert.Null(new IBounds(bounds.Pointer).GetBounds(-1, null));
+        Assert.Equal(new[] { (bounds.Pointer, 960L, tempoMap.Pointer), (bounds.Pointer, -1L, IntPtr.Zero) }, asked);
         Assert.Equal(left.Pointer, bounds.LeftSize.Pointer);
         Assert.Null(bounds.RightSize);
         Native.Body<ConstantBounds>(100663948, (instance, args) => throw new InvalidOperationException("right"));
