@@ -37,6 +37,20 @@ namespace Melanchall.DryWetMidi.Core
             }
         }
 
+        /// <summary>
+        /// Asks the native factory for the converter of a format, passed by address. A zero result
+        /// reads as null.
+        /// </summary>
+        public static unsafe IChunksConverter GetConverter(MidiFileFormat format)
+        {
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&format);
+            nint exc;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetConverter_Public_Static_IChunksConverter_MidiFileFormat_0, 0, (void**)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == 0 ? null : new IChunksConverter(result);
+        }
+
         public ChunksConverterFactory(nint pointer) : base(pointer)
         {
         }

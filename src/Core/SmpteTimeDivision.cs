@@ -45,6 +45,19 @@ namespace Melanchall.DryWetMidi.Core
 
         public SmpteTimeDivision(IntPtr pointer) : base(pointer) { }
 
+        /// <summary>
+        /// Allocates the native object, then runs its constructor with the format and the
+        /// resolution by address, in that order.
+        /// </summary>
+        public unsafe SmpteTimeDivision(SmpteFormat format, byte resolution)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SmpteTimeDivision>.NativeClassPtr))
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&format);
+            args[1] = (IntPtr)(&resolution);
+            InvokeOnSelf(NativeMethodInfoPtr__ctor_Public_Void_SmpteFormat_Byte_0, (void**)args);
+        }
+
         public unsafe SmpteFormat Format
         {
             get { return *(SmpteFormat*)IL2CPP.il2cpp_object_unbox(InvokeOnSelf(NativeMethodInfoPtr_get_Format_Public_SmpteFormat_0, null)); }

@@ -42,6 +42,16 @@ namespace Melanchall.DryWetMidi.Core
                 // which is copied out, so the managed and native layouts must agree.
                 return *(CompressionPolicy*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
+            set
+            {
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint ex;
+                nint* ptr = stackalloc nint[1];
+                // The policy is a value, so its address is passed rather than an object pointer.
+                *ptr = (nint)(&value);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WritingSettings.NativeMethodInfoPtr_set_CompressionPolicy_Public_Void_CompressionPolicy_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
+            }
         }
 
         /// <summary>

@@ -77,12 +77,22 @@ public class CoreTests : HostTest
     }
 
     [Fact]
-    public void MultiSequenceConverterGroupsTracksBySequenceNumberAndKeepsOtherChunksAfter()
+    public void FactoryPassesTheFormatAndMultiSequenceConverterGroupsTracksBySequenceNumber()
     {
         var groups = GiveConversionBodies();
         TrackChunk first = Track((5, 0)), second = Track((3, 0)), third = Track((5, 0)), unnumbered = Track();
         var unknown = new UnknownChunk(NewObject<UnknownChunk>());
         IChunksConverter converter = new MultiSequenceChunksConverter();
+        var formats = new List<(IntPtr, MidiFileFormat)>();
+        Native.Body<ChunksConverterFactory>(100665639, (instance, args) =>
+        {
+            formats.Add((instance, Native.ArgValue<MidiFileFormat>(args, 0)));
+            return formats.Count == 1 ? converter.Pointer : IntPtr.Zero;
+        });
+
+        Assert.Equal(converter.Pointer, ChunksConverterFactory.GetConverter((MidiFileFormat)2).Pointer);
+        Assert.Null(ChunksConverterFactory.GetConverter((MidiFileFormat)1));
+        Assert.Equal(new[] { (IntPtr.Zero, (MidiFileFormat)2), (IntPtr.Zero, (MidiFileFormat)1) }, formats);
 
         var result = converter.Convert(Chunks(first, unknown, second, third, unnumbered).Cast<Il2CppSystem.Collections.Generic.IEnumerable<MidiChunk>>()).ToList();
 
@@ -121,14 +131,21 @@ public class CoreTests : HostTest
     // Job 7: time division
 
     [Fact]
-    public void SmpteDivisionAnswersThroughItsOwnOverridesFromABaseReference()
+    public void SmpteDivisionIsBuiltNativelyAndAnswersThroughItsOwnOverridesFromABaseReference()
     {
-        var smpte = new SmpteTimeDivision(NewObject<SmpteTimeDivision>());
+        var built = (IntPtr.Zero, (SmpteFormat)0, (byte)0);
+        Native.Body<SmpteTimeDivision>(100666298, (instance, args) =>
+        {
+            built = (instance, Native.ArgValue<SmpteFormat>(args, 0), Native.ArgValue<byte>(args, 1));
+            return IntPtr.Zero;
+        });
+        var smpte = new SmpteTimeDivision((SmpteFormat)25, 40);
         TimeDivision division = smpte;
         Native.Body<SmpteTimeDivision>(100666303, (instance, args) => Native.Box((short)-7400));
         Native.Body<SmpteTimeDivision>(100666299, (instance, args) => Native.Box((SmpteFormat)29));
         Native.Body<SmpteTimeDivision>(100666304, (instance, args) => IntPtr.Zero);
 
+        Assert.Equal((smpte.Pointer, (SmpteFormat)25, (byte)40), built);
         Assert.Equal(-7400, division.ToInt16());
         Assert.Equal(29, (int)smpte.Format);
         Assert.Null(division.Clone());

@@ -65,15 +65,20 @@ public class ReadingWritingTests : HostTest
     }
 
     [Fact]
-    public void CompressionPolicyAndStatusBytesAreUnboxed()
+    public void CompressionPolicyIsSetByValueAndItAndStatusBytesAreUnboxed()
     {
         var settings = new WritingSettings(NewObject<WritingSettings>());
         Native.Body<WritingSettings>(100666375, (instance, args) => Native.Box((CompressionPolicy)3));
+        var policySet = (IntPtr.Zero, (CompressionPolicy)0);
+        Native.Body<WritingSettings>(100666376, (instance, args) => { policySet = (instance, Native.ArgValue<CompressionPolicy>(args, 0)); return IntPtr.Zero; });
         var channelWriter = new ChannelEventWriter(NewObject<ChannelEventWriter>());
         var midiEvent = new MidiEvent(NewObject<MidiEvent>());
         var passed = new System.Collections.Generic.List<IntPtr>();
         Native.Body<ChannelEventWriter>(100666109, (instance, args) => { passed.Add(Native.Arg(args, 0)); return Native.Box((byte)0x9F); });
 
+        settings.CompressionPolicy = (CompressionPolicy)2;
+
+        Assert.Equal((settings.Pointer, (CompressionPolicy)2), policySet);
         Assert.Equal(3, (int)settings.CompressionPolicy);
         Assert.Equal(0x9F, channelWriter.GetStatusByte(midiEvent));
         Assert.Equal(0x9F, channelWriter.GetStatusByte(null));
