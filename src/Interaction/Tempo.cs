@@ -135,6 +135,34 @@ public sealed class Tempo : Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// A static factory: the value goes by address with no instance, and the native Tempo it makes
+	/// comes back wrapped, or null for a zero result.
+	/// </summary>
+	public static unsafe Tempo FromMillisecondsPerQuarterNote(long millisecondsPerQuarterNote)
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&millisecondsPerQuarterNote);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromMillisecondsPerQuarterNote_Public_Static_Tempo_Int64_0, (IntPtr)0, (void**)ptr, out var exc);
+		if (exc != (IntPtr)0)
+		{
+			throw new Il2CppException(exc);
+		}
+		return (result == (IntPtr)0) ? null : new Tempo(result);
+	}
+
+	public static unsafe Tempo FromBeatsPerMinute(int beatsPerMinute)
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&beatsPerMinute);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromBeatsPerMinute_Public_Static_Tempo_Int32_0, (IntPtr)0, (void**)ptr, out var exc);
+		if (exc != (IntPtr)0)
+		{
+			throw new Il2CppException(exc);
+		}
+		return (result == (IntPtr)0) ? null : new Tempo(result);
+	}
+
+	/// <summary>
 	/// Null operands are passed as null pointers and compared natively. Because == is overloaded, a
 	/// null check written with == also calls into native code, so use "is null" where that matters.
 	/// </summary>

@@ -68,6 +68,22 @@ namespace Melanchall.DryWetMidi.Interaction
         {
         }
 
+        /// <summary>
+        /// Allocates a native time signature and runs its constructor on it.
+        /// </summary>
+        /// <param name="numerator">Numerator, passed by address before the denominator.</param>
+        /// <param name="denominator">Denominator, passed by address.</param>
+        public unsafe TimeSignature(int numerator, int denominator)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimeSignature>.NativeClassPtr))
+        {
+            nint* arguments = stackalloc nint[2];
+            arguments[0] = (nint)(&numerator);
+            arguments[1] = (nint)(&denominator);
+            nint exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         #endregion
 
         #region Properties

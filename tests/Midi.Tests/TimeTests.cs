@@ -52,9 +52,12 @@ public class TimeTests : HostTest
     }
 
     [Fact]
-    public void TempoComparesNativelyWithNullAsZeroAndRaisesNativeExceptions()
+    public void TempoIsMadeByStaticFactoriesComparesNativelyWithNullAsZeroAndRaisesNativeExceptions()
     {
         var tempo = new Tempo(New<Tempo>());
+        var made = new System.Collections.Generic.List<(IntPtr, long)>();
+        Native.Body<Tempo>(100664556, (i, a) => { made.Add((i, Native.ArgValue<int>(a, 0))); return tempo.Pointer; });
+        Native.Body<Tempo>(100664555, (i, a) => { made.Add((i, Native.ArgValue<long>(a, 0))); return IntPtr.Zero; });
         IntPtr[] compared = null;
         Native.Body<Tempo>(100664557, (i, a) => { compared = new[] { i, Native.Arg(a, 0), Native.Arg(a, 1) }; return Native.Box(false); });
         Native.Body<Tempo>(100664554, (i, a) => Native.Box(i == tempo.Pointer ? 120L : 0L));
@@ -62,6 +65,9 @@ public class TimeTests : HostTest
 
         var isNull = tempo == null;
 
+        Assert.Equal(tempo.Pointer, Tempo.FromBeatsPerMinute(90).Pointer);
+        Assert.Null(Tempo.FromMillisecondsPerQuarterNote(5_000_000_000L));
+        Assert.Equal(new[] { (IntPtr.Zero, 90L), (IntPtr.Zero, 5_000_000_000L) }, made);
         Assert.False(isNull);
         Assert.Equal(new[] { IntPtr.Zero, tempo.Pointer, IntPtr.Zero }, compared);
         Assert.Equal(120, tempo.BeatsPerMinute);
@@ -70,9 +76,11 @@ public class TimeTests : HostTest
     }
 
     [Fact]
-    public void TimeSignatureManagedEqualityAsksTheNativeEquals()
+    public void TimeSignatureIsBuiltNativelyAndManagedEqualityAsksTheNativeEquals()
     {
-        var threeFour = new TimeSignature(New<TimeSignature>());
+        var built = (IntPtr.Zero, 0, 0);
+        Native.Body<TimeSignature>(100664636, (i, a) => { built = (i, Native.ArgValue<int>(a, 0), Native.ArgValue<int>(a, 1)); return IntPtr.Zero; });
+        var threeFour = new TimeSignature(3, 4);
         var other = new TimeSignature(New<TimeSignature>());
         IntPtr[] asked = null;
         Native.Body<TimeSignature>(100664642, (i, a) => { asked = new[] { i, Native.Arg(a, 0) }; return Native.Box(true); });
@@ -81,6 +89,7 @@ public class TimeTests : HostTest
 
         var equal = threeFour.Equals((object)other);
 
+        Assert.Equal((threeFour.Pointer, 3, 4), built);
         Assert.True(equal);
         Assert.Equal(new[] { threeFour.Pointer, other.Pointer }, asked);
         Assert.Equal(3, threeFour.Numerator);
