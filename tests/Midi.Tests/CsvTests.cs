@@ -97,12 +97,12 @@ public class CsvTests : HostTest
         {
             Assert.Equal(IntPtr.Zero, instance);
             asked = Native.ArgValue<SevenBitNumber>(args, 0)._value;
-            return Native.Box((NoteName)1);
+            return Native.Box(NoteName.CSharp);
         });
 
         var parameters = GetterOf(typeof(NoteOffEvent))(new NoteOffEvent(), settings);
 
-        Assert.Equal("System.String:" + (showNames ? ((NoteName)1).ToString() : "61"), Describe(parameters)[1]);
+        Assert.Equal("System.String:" + (showNames ? "CSharp" : "61"), Describe(parameters)[1]);
         Assert.Equal(showNames ? (byte?)61 : null, asked);
     }
 
