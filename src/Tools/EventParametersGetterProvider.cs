@@ -168,8 +168,8 @@ namespace Melanchall.DryWetMidi.Tools
             {
                 typeof(NormalSysExEvent),
                 GetParameters<NormalSysExEvent>(
-                    (e, s) => e.Data,
-                    (e, s) => e.Data.Length + 1)
+                    (e, s) => e.Data.Length,
+                    (e, s) => e.Data)
             },
             {
                 typeof(EscapeSysExEvent),

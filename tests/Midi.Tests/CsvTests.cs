@@ -138,6 +138,18 @@ public class CsvTests : HostTest
     }
 
     [Fact]
+    public void SysExParametersAreTheDataLengthThenTheData()
+    {
+        var data = new Il2CppStructArray<byte>(new byte[] { 0x7E, 0x01, 0xF7 });
+        Native.Body<SysExEvent>(100665810, (instance, args) => data.Pointer);
+
+        var parameters = GetterOf(typeof(NormalSysExEvent))(NewObj<NormalSysExEvent>(), SettingsShowingNames(false));
+
+        Assert.Equal("System.Int32:3", Describe(parameters)[0]);
+        Assert.Equal(data.Pointer, parameters[1].Pointer);
+    }
+
+    [Fact]
     public void LookupIsByExactTypeAndGettersRaiseNativeFailures()
     {
         var settings = SettingsShowingNames(false);
