@@ -44,26 +44,26 @@ namespace Melanchall.DryWetMidi.Composing
         public unsafe AddPatternAction(Melanchall.DryWetMidi.Composing.Pattern pattern) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AddPatternAction>.NativeClassPtr))
         {
             // The chained il2cpp_object_new call only allocates. The native constructor runs here.
-            // A nonzero __cwa after the invoke holds a native exception, which is rethrown as a
+            // A nonzero __exception after the invoke holds a native exception, which is rethrown as a
             // managed one and leaves this wrapper around a partly built object.
-            var __cwa = (System.IntPtr)0;
+            var __exception = (System.IntPtr)0;
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(pattern);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Pattern_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __cwa);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__cwa);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Pattern_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
         // Melanchall.DryWetMidi.Composing.Pattern Pattern
         public unsafe Melanchall.DryWetMidi.Composing.Pattern Pattern
         {
             get {
-                var __cwa = (System.IntPtr)0;
+                var __exception = (System.IntPtr)0;
                 System.IntPtr* __args = null;
                 // Goes through the native getter rather than the field. A zero result becomes
                 // null, and each read builds a fresh wrapper, so two reads are not
                 // reference-equal.
-                var __result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pattern_Public_Pattern_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __cwa);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__cwa);
+                var __result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pattern_Public_Pattern_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 var _1 = __result != System.IntPtr.Zero ? new Melanchall.DryWetMidi.Composing.Pattern(__result) : (Melanchall.DryWetMidi.Composing.Pattern) null;
                 return _1;
             }

@@ -42,27 +42,27 @@ namespace Melanchall.DryWetMidi.Composing
         // System.Void Melanchall.DryWetMidi.Composing.AddTextEventAction<TEvent>::.ctor(System.String text)
         public unsafe AddTextEventAction(System.String text) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AddTextEventAction<TEvent>>.NativeClassPtr))
         {
-            var __cwa = (System.IntPtr)0;
+            var __exception = (System.IntPtr)0;
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             // The managed string is converted to a native string before the call, so the native
             // side holds its own string object.
             __args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(text);
-            // A nonzero __cwa after the invoke holds a native exception. The next line rethrows it
+            // A nonzero __exception after the invoke holds a native exception. The next line rethrows it
             // as a managed one.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __cwa);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__cwa);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
         // System.String Text
         public unsafe System.String Text
         {
             get {
-                var __cwa = (System.IntPtr)0;
+                var __exception = (System.IntPtr)0;
                 System.IntPtr* __args = null;
                 // Goes through the native getter. Each read converts the native string into a new
                 // managed string.
-                var __result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __cwa);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__cwa);
+                var __result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
             }
         }

@@ -40,12 +40,12 @@ namespace Melanchall.DryWetMidi.Composing
         public unsafe Il2CppSystem.Object Anchor
         {
             get {
-                var __cwa = (System.IntPtr)0;
+                var __exception = (System.IntPtr)0;
                 System.IntPtr* __args = null;
                 // Goes through the native getter. The wrapper is typed Il2CppSystem.Object
                 // whatever the anchor's native class is, and a zero result becomes null.
-                var __result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Anchor_Public_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __cwa);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__cwa);
+                var __result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Anchor_Public_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 var _1 = __result != System.IntPtr.Zero ? new Il2CppSystem.Object(__result) : (Il2CppSystem.Object) null;
                 return _1;
             }
@@ -55,11 +55,11 @@ namespace Melanchall.DryWetMidi.Composing
         public unsafe Melanchall.DryWetMidi.Composing.AnchorPosition AnchorPosition
         {
             get {
-                var __cwa = (System.IntPtr)0;
+                var __exception = (System.IntPtr)0;
                 System.IntPtr* __args = null;
                 // The invoke returns the enum value boxed.
-                var __result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnchorPosition_Public_AnchorPosition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __cwa);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__cwa);
+                var __result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnchorPosition_Public_AnchorPosition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // Unboxing yields a pointer into the box, and the value is copied out from it.
                 return *(Melanchall.DryWetMidi.Composing.AnchorPosition*) (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -69,11 +69,11 @@ namespace Melanchall.DryWetMidi.Composing
         public unsafe System.Int32 Index
         {
             get {
-                var __cwa = (System.IntPtr)0;
+                var __exception = (System.IntPtr)0;
                 System.IntPtr* __args = null;
                 // As with AnchorPosition, the Int32 comes back boxed and is copied out of the box.
-                var __result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __cwa);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__cwa);
+                var __result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(System.Int32*) (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
             }
         }

@@ -46,23 +46,23 @@ namespace Melanchall.DryWetMidi.Composing
         {
             // The native constructor takes no parameters, so no argument array is built and __args
             // stays null.
-            var __cwa = (System.IntPtr)0;
+            var __exception = (System.IntPtr)0;
             System.IntPtr* __args = null;
-            // A nonzero __cwa after the invoke holds a native exception. The next line rethrows it
+            // A nonzero __exception after the invoke holds a native exception. The next line rethrows it
             // as a managed one.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __cwa);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__cwa);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
         // System.Void Melanchall.DryWetMidi.Composing.MoveToTimeAction::.ctor(Melanchall.DryWetMidi.Interaction.ITimeSpan time)
         public unsafe MoveToTimeAction(Melanchall.DryWetMidi.Interaction.ITimeSpan time) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveToTimeAction>.NativeClassPtr))
         {
-            var __cwa = (System.IntPtr)0;
+            var __exception = (System.IntPtr)0;
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             // The time span is passed as its native object pointer.
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(time);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITimeSpan_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __cwa);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__cwa);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITimeSpan_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
         // Melanchall.DryWetMidi.Interaction.ITimeSpan Melanchall.DryWetMidi.Composing.MoveToTimeAction::_Time_k__BackingField
@@ -89,12 +89,12 @@ namespace Melanchall.DryWetMidi.Composing
         public unsafe Melanchall.DryWetMidi.Interaction.ITimeSpan Time
         {
             get {
-                var __cwa = (System.IntPtr)0;
+                var __exception = (System.IntPtr)0;
                 System.IntPtr* __args = null;
                 // Goes through the native getter. A zero result becomes null, and each read builds
                 // a fresh wrapper, so two reads are not reference-equal.
-                var __result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Time_Public_ITimeSpan_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __cwa);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__cwa);
+                var __result = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Time_Public_ITimeSpan_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 var _1 = __result != System.IntPtr.Zero ? new Melanchall.DryWetMidi.Interaction.ITimeSpan(__result) : (Melanchall.DryWetMidi.Interaction.ITimeSpan) null;
                 return _1;
             }

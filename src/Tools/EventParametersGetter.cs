@@ -104,11 +104,11 @@ public sealed class EventParametersGetter : global::Il2CppSystem.MulticastDelega
  
  public static global::Melanchall.DryWetMidi.Tools.EventParametersGetter operator -(global::Melanchall.DryWetMidi.Tools.EventParametersGetter a, global::Melanchall.DryWetMidi.Tools.EventParametersGetter b)
  {
-  global::Il2CppSystem.Delegate val_16;
-  val_16 = global::Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b);
+  global::Il2CppSystem.Delegate remaining;
+  remaining = global::Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b);
   // Remove returns null when nothing is left after removal, so the result is cast only when
   // non-null; subtracting the last callback therefore yields null.
-  return val_16 != null ? val_16.Cast<global::Melanchall.DryWetMidi.Tools.EventParametersGetter>() : null;
+  return remaining != null ? remaining.Cast<global::Melanchall.DryWetMidi.Tools.EventParametersGetter>() : null;
  }
 
 }
