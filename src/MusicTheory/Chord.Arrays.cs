@@ -38,9 +38,9 @@ namespace Melanchall.DryWetMidi.MusicTheory
         {
             IntPtr* args = stackalloc IntPtr[] { (IntPtr)(&rootNoteName), (IntPtr)(&chordQuality), IL2CPP.Il2CppObjectBaseToPtr(intervalsFromRoot) };
             IntPtr exc;
-            var gcchandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetByTriad_Public_Static_Chord_NoteName_ChordQuality_Il2CppReferenceArray_1_Interval_0, IntPtr.Zero, (void**)args, out exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetByTriad_Public_Static_Chord_NoteName_ChordQuality_Il2CppReferenceArray_1_Interval_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return gcchandle == IntPtr.Zero ? null : new Chord(gcchandle);
+            return result == IntPtr.Zero ? null : new Chord(result);
         }
     }
 }

@@ -69,10 +69,10 @@ namespace Melanchall.DryWetMidi.MusicTheory
                 // throws if it does not. Its return value is discarded.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                var gcchandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NotesNames_Public_ICollection_1_NoteName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NotesNames_Public_ICollection_1_NoteName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero result maps to null rather than to a wrapper around a zero pointer.
-                return gcchandle == IntPtr.Zero ? null : new ICollection<NoteName>(gcchandle);
+                return result == IntPtr.Zero ? null : new ICollection<NoteName>(result);
             }
         }
 
@@ -98,9 +98,9 @@ namespace Melanchall.DryWetMidi.MusicTheory
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            var gcchandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInversions_Public_IEnumerable_1_Chord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInversions_Public_IEnumerable_1_Chord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return gcchandle == IntPtr.Zero ? null : new IEnumerable<Chord>(gcchandle);
+            return result == IntPtr.Zero ? null : new IEnumerable<Chord>(result);
         }
 
         /// <summary>
@@ -113,9 +113,9 @@ namespace Melanchall.DryWetMidi.MusicTheory
             // pointer to that copy.
             var intPtr = IL2CPP.ManagedStringToIl2Cpp(input);
             IntPtr exc;
-            var gcchandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_Chord_String_0, IntPtr.Zero, (void**)&intPtr, out exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_Chord_String_0, IntPtr.Zero, (void**)&intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return gcchandle == IntPtr.Zero ? null : new Chord(gcchandle);
+            return result == IntPtr.Zero ? null : new Chord(result);
         }
 
         /// <summary>

@@ -17,8 +17,8 @@ namespace Melanchall.DryWetMidi.Tools
         public unsafe ChordsRandomizingSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChordsRandomizingSettings>.NativeClassPtr))
         {
             System.IntPtr exc;
-            System.IntPtr* native__message = null;
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) native__message, out exc);
+            System.IntPtr* native__args = null;
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) native__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
