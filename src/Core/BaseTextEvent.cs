@@ -75,10 +75,10 @@ public class BaseTextEvent : MetaEvent
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)writer);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(writer);
 		// Argument order must match the native signature: writer first, then settings. Null
 		// arguments pass as zero pointers.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)settings);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(settings);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteContent_Protected_Virtual_Final_Void_MidiWriter_WritingSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -87,7 +87,7 @@ public class BaseTextEvent : MetaEvent
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)settings);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(settings);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetContentSize_Protected_Virtual_Final_Int32_WritingSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result comes back boxed, so it is unboxed and read as an int.

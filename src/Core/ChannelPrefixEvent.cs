@@ -90,10 +90,10 @@ public sealed class ChannelPrefixEvent : MetaEvent
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)writer);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(writer);
 		// Writer and settings go in the order of the native signature; null ones pass as zero
 		// pointers.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)settings);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(settings);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteContent_Protected_Virtual_Void_MidiWriter_WritingSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -102,7 +102,7 @@ public sealed class ChannelPrefixEvent : MetaEvent
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)settings);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(settings);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetContentSize_Protected_Virtual_Int32_WritingSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The content size comes back boxed and is unboxed as an int.

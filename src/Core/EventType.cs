@@ -23,9 +23,9 @@ public sealed class EventType : Il2CppSystem.Object
 		{
 			// The result is discarded; the call only makes a wrapper with a null native pointer
 			// throw before anything is invoked.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr result;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 			// A native exception is reported only through result, so this must run before intPtr
 			// is used.
 			Il2CppException.RaiseExceptionIfNecessary(result);
@@ -39,9 +39,9 @@ public sealed class EventType : Il2CppSystem.Object
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr result;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StatusByte_Public_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StatusByte_Public_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// The getter returns a boxed byte, so the value is read from the unboxed data.
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -78,15 +78,15 @@ public sealed class EventType : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A reference store has to pass through the write barrier so the native GC sees the
 			// new value. A null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -95,11 +95,11 @@ public sealed class EventType : Il2CppSystem.Object
 		get
 		{
 			// A plain byte holds no reference, so both accessors skip the write barrier.
-			return *((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StatusByte_k__BackingField));
+			return *((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StatusByte_k__BackingField));
 		}
 		set
 		{
-			((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this))[(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StatusByte_k__BackingField)] = value;
+			((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))[(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StatusByte_k__BackingField)] = value;
 		}
 	}
 }

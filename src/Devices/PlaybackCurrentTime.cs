@@ -35,8 +35,8 @@ namespace Melanchall.DryWetMidi.Devices {
 			// Argument order must match the native constructor's signature: playback first, then
 			// time.
 			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)playback);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)time);
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(playback);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(time);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Playback_ITimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			// Rethrows any exception from the native constructor in managed code.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -80,7 +80,7 @@ namespace Melanchall.DryWetMidi.Devices {
 				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write goes through the GC write barrier rather than a plain pointer store,
 				// so the collector tracks the newly referenced object.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, IntPtr.Add(__this, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Playback_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, IntPtr.Add(__this, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Playback_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace Melanchall.DryWetMidi.Devices {
 			set
 			{
 				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, IntPtr.Add(__this, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, IntPtr.Add(__this, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -20,8 +20,8 @@ namespace Melanchall.DryWetMidi.Interaction
 			// The two slots must follow the native parameter order: events first, then the
 			// same-time comparison. A null argument goes across as a zero pointer.
 			IntPtr* args = stackalloc IntPtr[2];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)events);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sameTimeEventsComparison);
+			*args = IL2CPP.Il2CppObjectBaseToPtr(events);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(sameTimeEventsComparison);
 			IntPtr ptr;
 			IL2CPP.il2cpp_runtime_invoke(TimedEventsCollection.NativeMethodInfoPtr__ctor_Internal_Void_IEnumerable_1_TimedEvent_Comparison_1_MidiEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -41,9 +41,9 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 	public unsafe TimedObjectsCollection(Il2CppSystem.Collections.Generic.IEnumerable<TObject> objects) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimedObjectsCollection<TObject>>.NativeClassPtr))
 	{
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)objects);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(objects);
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr__ctor_Internal_Void_IEnumerable_1_TObject_0;
-		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 		// A native exception is stored in intPtr instead of unwinding, and this call rethrows it
@@ -55,11 +55,11 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 	{
 		// The result is not used; the call only makes a disposed or null wrapper fail before any
 		// native call is made.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)objects);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(objects);
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_Add_Public_Void_IEnumerable_1_TObject_0;
-		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -73,11 +73,11 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		{
 			objects = new Il2CppReferenceArray<TObject>(0L);
 		}
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)objects);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(objects);
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_Add_Public_Void_Il2CppArrayBase_1_TObject_0;
-		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -85,11 +85,11 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 
 	public unsafe void Remove(Il2CppSystem.Collections.Generic.IEnumerable<TObject> objects)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)objects);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(objects);
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_Remove_Public_Void_IEnumerable_1_TObject_0;
-		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -103,11 +103,11 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		{
 			objects = new Il2CppReferenceArray<TObject>(0L);
 		}
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)objects);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(objects);
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_Remove_Public_Void_Il2CppArrayBase_1_TObject_0;
-		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -115,11 +115,11 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 
 	public unsafe void RemoveAll(Il2CppSystem.Predicate<TObject> match)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)match);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(match);
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_RemoveAll_Public_Void_Predicate_1_TObject_0;
-		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -127,11 +127,11 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 
 	public unsafe void Clear()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// No arguments are passed, so a null argument array is enough.
 		void** ptr = null;
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_Clear_Public_Void_0;
-		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -139,42 +139,42 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 
 	public virtual unsafe void OnObjectsAdded(Il2CppSystem.Collections.Generic.IEnumerable<TObject> addedObjects)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)addedObjects);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(addedObjects);
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_OnObjectsAdded_Protected_Virtual_New_Void_IEnumerable_1_TObject_0;
-		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// The method is resolved against the runtime class of this object, so an override in a
 		// native subclass runs instead of the base body named by the stored pointer.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), reference), val, ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), reference), val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
 	public virtual unsafe void OnObjectsRemoved(Il2CppSystem.Collections.Generic.IEnumerable<TObject> removedObjects)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)removedObjects);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(removedObjects);
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_OnObjectsRemoved_Protected_Virtual_New_Void_IEnumerable_1_TObject_0;
-		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// Resolved through the runtime class of this object, so a native subclass override of the
 		// removal hook is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), reference), val, ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), reference), val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
 	public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerator<TObject> GetEnumerator()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = null;
 		IntPtr reference = TimedObjectsCollection<TObject>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_New_IEnumerator_1_TObject_0;
-		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// Dispatch goes through the object's runtime class, so a native subclass may supply its
 		// own enumerator.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), reference), val, ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), reference), val, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero return means the native side returned null, and null is passed on rather than a
 		// wrapper around a zero pointer.
@@ -222,18 +222,18 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		{
 			// The field address is the object's base address plus the runtime field offset, so the
 			// offset must come from the same class pointer as this instance.
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TimedObjectsCollection<TObject>.NativeFieldInfoPtr__objects));
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimedObjectsCollection<TObject>.NativeFieldInfoPtr__objects));
 			// The field holds a native reference; zero means the list is null.
 			IntPtr zero = *(IntPtr*)ptr;
 			return (zero == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TObject>(zero);
 		}
 		set
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A reference field is written through the garbage collector's write barrier, so the
 			// collector sees the new reference; a plain pointer store could let the list be
 			// collected while still in use.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(TimedObjectsCollection<TObject>.NativeFieldInfoPtr__objects)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(TimedObjectsCollection<TObject>.NativeFieldInfoPtr__objects)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -265,7 +265,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		{
 			void** ptr = null;
 			IntPtr reference = TimedObjectsCollection<TObject>.__c.NativeMethodInfoPtr__ctor_Public_Void_0;
-			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -311,7 +311,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 			set
 			{
 				// A null value stores a zero pointer, clearing the cached static.
-				IL2CPP.il2cpp_field_static_set_value(TimedObjectsCollection<TObject>.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_field_static_set_value(TimedObjectsCollection<TObject>.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -325,7 +325,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(TimedObjectsCollection<TObject>.__c.NativeFieldInfoPtr___9__1_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_field_static_set_value(TimedObjectsCollection<TObject>.__c.NativeFieldInfoPtr___9__1_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -339,7 +339,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(TimedObjectsCollection<TObject>.__c.NativeFieldInfoPtr___9__2_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_field_static_set_value(TimedObjectsCollection<TObject>.__c.NativeFieldInfoPtr___9__2_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -357,7 +357,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(TimedObjectsCollection<TObject>.__c.NativeFieldInfoPtr___9__10_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_field_static_set_value(TimedObjectsCollection<TObject>.__c.NativeFieldInfoPtr___9__10_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -378,7 +378,7 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		{
 			void** ptr = null;
 			IntPtr reference = TimedObjectsCollection<TObject>.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0;
-			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(reference, val, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -406,17 +406,17 @@ public class TimedObjectsCollection<TObject> : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TimedObjectsCollection<TObject>.__c__DisplayClass6_0.NativeFieldInfoPtr_match));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimedObjectsCollection<TObject>.__c__DisplayClass6_0.NativeFieldInfoPtr_match));
 				IntPtr zero = *(IntPtr*)ptr;
 				// A zero field value yields null rather than a wrapper around a zero pointer.
 				return (zero == IntPtr.Zero) ? null : new Il2CppSystem.Predicate<TObject>(zero);
 			}
 			set
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Written through the write barrier, as for any reference field, so the captured
 				// predicate stays reachable.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(TimedObjectsCollection<TObject>.__c__DisplayClass6_0.NativeFieldInfoPtr_match)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(TimedObjectsCollection<TObject>.__c__DisplayClass6_0.NativeFieldInfoPtr_match)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
