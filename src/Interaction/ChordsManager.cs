@@ -125,9 +125,11 @@ namespace Melanchall.DryWetMidi.Interaction
                 case CollectionChangedAction.Remove:
                     throw new InvalidOperationException("Chord notes can't be modified directly.");
 
-                // A reset of a chord's notes is allowed and ignored. Only single adds and removes
-                // are rejected.
+                // A reset of a chord's notes is allowed; only single adds and removes are rejected.
+                // The notes are then rebuilt from every chord so they match the chords.
                 case CollectionChangedAction.Reset:
+                    _notesManager.Notes.Clear();
+                    AddNotes(Chords.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Chord>>().SelectMany(c => c.Notes.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Note>>()));
                     break;
             }
         }

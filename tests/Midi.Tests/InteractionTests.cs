@@ -46,24 +46,30 @@ public class InteractionTests : HostTest
             Native.Body(Native.Method<NotesCollection>("AddInternal", "System.Void", "Melanchall.DryWetMidi.Interaction.Note"), (i, a) => { Collections[i].Add(Native.Arg(a, 0)); return IntPtr.Zero; });
             Native.Body(Native.Method<NotesCollection>("add_CollectionChanged", "System.Void", "Melanchall.DryWetMidi.Interaction.NotesCollectionChangedEventHandler"),
                 (i, a) => { NoteHandlers.Add((i, Native.Arg(a, 0))); return IntPtr.Zero; });
-            Native.Body(Native.Method<NativeList.IEnumerable<Note>>("GetEnumerator", "System.Collections.Generic.IEnumerator<T>"), (i, a) =>
-            {
-                var e = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeList.IEnumerator<Note>>.NativeClassPtr);
-                enumerators[e] = (Collections[i], -1);
-                return e;
-            });
-            Native.Body(Native.Method<NativeList.IEnumerator<Note>>("MoveNext", "System.Boolean"), (i, a) =>
-            {
-                var (items, index) = enumerators[i];
-                enumerators[i] = (items, index + 1);
-                return Native.Box(index + 1 < items.Count);
-            });
-            Native.Body(Native.Method<NativeList.IEnumerator<Note>>("get_Current", "T"), (i, a) => enumerators[i].Items[enumerators[i].Index]);
+            Enumerable<Note>();
             Native.Body<SplittedLengthedObject<Note>>(100664385, (i, a) => Pairs[i].Left);
             Native.Body<SplittedLengthedObject<Note>>(100664386, (i, a) => Pairs[i].Right);
             Native.Body<SplittedLengthedObject<Chord>>(100664384, (i, a) => { Pairs[i] = (Native.Arg(a, 0), Native.Arg(a, 1)); return IntPtr.Zero; });
             Native.Body<SplittedLengthedObject<Chord>>(100664385, (i, a) => Pairs[i].Left);
             Native.Body<SplittedLengthedObject<Chord>>(100664386, (i, a) => Pairs[i].Right);
+        }
+
+        /// <summary>Enumerates a collection of T over its entry in Collections.</summary>
+        public void Enumerable<T>()
+        {
+            Native.Body(Native.Method<NativeList.IEnumerable<T>>("GetEnumerator", "System.Collections.Generic.IEnumerator<T>"), (i, a) =>
+            {
+                var e = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeList.IEnumerator<T>>.NativeClassPtr);
+                enumerators[e] = (Collections[i], -1);
+                return e;
+            });
+            Native.Body(Native.Method<NativeList.IEnumerator<T>>("MoveNext", "System.Boolean"), (i, a) =>
+            {
+                var (items, index) = enumerators[i];
+                enumerators[i] = (items, index + 1);
+                return Native.Box(index + 1 < items.Count);
+            });
+            Native.Body(Native.Method<NativeList.IEnumerator<T>>("get_Current", "T"), (i, a) => enumerators[i].Items[enumerators[i].Index]);
         }
 
         public Note NewNote(long time, long length, byte channel = 1)
@@ -285,6 +291,32 @@ public class InteractionTests : HostTest
         Assert.Equal(throws, error is InvalidOperationException { Message: "Chord notes can't be modified directly." });
         Assert.Equal(throws, error != null);
         Assert.Equal(1, raised);
+    }
+
+    [Fact]
+    public void ChordsManagerRebuildsTheManagedNotesWhenAChordsNotesAreCleared()
+    {
+        var game = new Game();
+        var notes = new[] { game.NewNote(0, 10), game.NewNote(0, 10, 2), game.NewNote(200, 10) };
+        var manager = game.Manage(10, notes);
+        game.Collections[manager.Chords.Pointer] = game.AddedChords;
+        game.Enumerable<Chord>();
+        var chord = new Chord(game.AddedChords[0]);
+        Native.Body(Native.Method<NotesCollectionChangedEventArgs>("get_Action", "Melanchall.DryWetMidi.Interaction.CollectionChangedAction"), (i, args) => Native.Box(CollectionChangedAction.Reset));
+        var calls = new List<string>();
+        Native.Body<TimedObjectsCollection<Note>>(100664710, (i, args) => { calls.Add(i == game.ManagerNotes ? "Clear" : "?"); return IntPtr.Zero; });
+        Native.Body<TimedObjectsCollection<Note>>(100664706, (i, args) =>
+        {
+            var array = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Note>(Native.Arg(args, 0));
+            calls.Add("Add " + string.Join(",", Enumerable.Range(0, array.Length).Select(k => Array.FindIndex(notes, n => n.Pointer == array[k].Pointer))));
+            return IntPtr.Zero;
+        });
+
+        // The caller clears the first chord's notes; the game raises a reset.
+        game.Collections[chord.Notes.Pointer].Clear();
+        game.ManagerHandlerOf(chord.Notes.Pointer)(chord.Notes, new NotesCollectionChangedEventArgs(New<NotesCollectionChangedEventArgs>()));
+
+        Assert.Equal(new[] { "Clear", "Add 2" }, calls);
     }
 
     [Fact]
